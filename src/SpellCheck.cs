@@ -112,7 +112,7 @@ namespace Writing_Ghost_v2
                 }
                 else
                 {
-                    f = new StreamReader(@"SpellChecker\wordlist.txt");
+                    f = new StreamReader("SpellChecker/wordlist.txt");
                 }
                 mWordStr += f.ReadToEnd();
                 f.Close();
@@ -125,7 +125,7 @@ namespace Writing_Ghost_v2
                 }
                 else
                 {
-                    f2 = new StreamReader(@"SpellChecker\customlist.txt");
+                    f2 = new StreamReader("SpellChecker/customlist.txt");
                 }
                 mWordStr += f2.ReadToEnd();
                 f2.Close();

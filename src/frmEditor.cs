@@ -71,7 +71,8 @@ namespace Writing_Ghost_v2
             newFileName = "Untitled";
             if (fileName != "Untitled")
             {
-                newFileName = fileName.Substring(fileName.LastIndexOf('\\') + 1, fileName.IndexOf('.') - fileName.LastIndexOf('\\') - 1);
+                int nameStart = fileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1;
+                newFileName = fileName.Substring(nameStart, fileName.IndexOf('.', nameStart) - nameStart);
             }
             this.Text = this.Text + " - " + newFileName;
             if (versionID == Versions.v11)
@@ -141,6 +142,8 @@ namespace Writing_Ghost_v2
                 }
                 else
                 {
+                    // Mono's TabControl fails when the page it clears holds the focused box.
+                    this.tabWriting.Select();
                     this.tabWriting.TabPages.Clear();
                     listOfTabPages.Clear();
                     for (int i = 0; i < mNumOfPages; i++)
@@ -173,7 +176,7 @@ namespace Writing_Ghost_v2
                         }
                         else
                         {
-                            newBox.LoadFile("Projects\\" + newFileName + "\\rtf" + (i + 1).ToString() + ".rtf");
+                            newBox.LoadFile("Projects/" + newFileName + "/rtf" + (i + 1).ToString() + ".rtf");
                         }
                         this.Controls.Add(newBox);
                         newBox.Parent = tabWriting.SelectedTab;
@@ -239,14 +242,15 @@ namespace Writing_Ghost_v2
                 {
                     diaSaveFile.InitialDirectory = System.IO.Directory.GetCurrentDirectory();
                 }
-                diaSaveFile.InitialDirectory += "\\Projects";
+                diaSaveFile.InitialDirectory += "/Projects";
                 if (diaSaveFile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     mFileName = diaSaveFile.FileName;
                     if (!System.IO.Directory.Exists(mFileName.Substring(0, mFileName.Length - 4))) { System.IO.Directory.CreateDirectory(mFileName.Substring(0, mFileName.Length - 4)); }
-                    newFileName = mFileName.Substring(mFileName.LastIndexOf('\\') + 1, mFileName.IndexOf('.') - mFileName.LastIndexOf('\\') - 1);
+                    int nameStart = mFileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1;
+                    newFileName = mFileName.Substring(nameStart, mFileName.IndexOf('.', nameStart) - nameStart);
                     mFileName = mFileName.Substring(0, mFileName.Length - 4);
-                    mFileName = mFileName + "\\" + newFileName + ".wgs";
+                    mFileName = mFileName + "/" + newFileName + ".wgs";
                     this.Text = "Writing Ghost Editor - " + newFileName;
                     passSave = true;
                 }
@@ -325,7 +329,7 @@ namespace Writing_Ghost_v2
                     }
                     else
                     {
-                        tempBox.SaveFile("Projects\\" + newFileName + "\\" + tab.Name + ".rtf");
+                        tempBox.SaveFile("Projects/" + newFileName + "/" + tab.Name + ".rtf");
                     }
 
                     encrypt.Add(tempBox.Rtf.Replace('#', '¬').Trim());
@@ -1217,7 +1221,7 @@ namespace Writing_Ghost_v2
         {
             string temp = txtCheckSpell.Text;
             temp = temp.ToLower();
-            StreamWriter sw = new StreamWriter("SpellChecker\\customlist.txt", true);
+            StreamWriter sw = new StreamWriter("SpellChecker/customlist.txt", true);
             sw.WriteLine(temp);
             sw.Close();
             NextWord();

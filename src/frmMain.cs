@@ -351,7 +351,7 @@ namespace Writing_Ghost_v2
                     currentDir = Directory.GetCurrentDirectory();
                 }
 
-                currentDir = currentDir + "\\Projects";
+                currentDir = currentDir + "/Projects";
                 if (file == "")
                 {
                     diaLoadFile.InitialDirectory = currentDir;
@@ -393,7 +393,8 @@ namespace Writing_Ghost_v2
             // "C:\P\story.wgs" gives start 5 and length 10 - 4 - 1 = 5, so "story". This name
             // labels the title bar and the recent menu, and names the folder of per-page rtf
             // files.
-            newFileName = fileName.Substring((fileName.LastIndexOf("\\") + 1), (fileName.IndexOf(".") - fileName.LastIndexOf("\\") - 1));
+            int nameStart = fileName.LastIndexOfAny(new char[] { '\\', '/' }) + 1;
+            newFileName = fileName.Substring(nameStart, fileName.IndexOf('.', nameStart) - nameStart);
             this.Text = "Writing Ghost v2 - " + newFileName;
 
             downloadIndex = "";
@@ -708,7 +709,7 @@ namespace Writing_Ghost_v2
                     }
                     else
                     {
-                        if (!File.Exists("Projects\\" + newFileName + "\\rtf" + (i + 1) + ".rtf"))
+                        if (!File.Exists("Projects/" + newFileName + "/rtf" + (i + 1) + ".rtf"))
                         {
                             isRTF = false;
                         }
@@ -1017,7 +1018,7 @@ namespace Writing_Ghost_v2
 
             listOfMenus.Clear();
 
-            StreamReader reader = new StreamReader(@"Projects\recent.txt");
+            StreamReader reader = new StreamReader("Projects/recent.txt");
             while (!reader.EndOfStream)
             {
                 String strngName = reader.ReadLine();

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace Writing_Ghost_v2
+{
+    /// <summary>
+    /// A chapter of the project: its title, its number and the pages it holds.
+    /// </summary>
+    public class Chapter
+    {
+        private string _Title;
+        private List<TabPages> _TabPages = new List<TabPages>();
+
+        public Chapter(string title, int chapterNumber)
+        {
+            _Title = title;
+            ChapterNumber = chapterNumber;
+        }
+
+        public string Title { get { return _Title; } }
+        public int ChapterNumber { get; set; }
+        public List<TabPages> TabPages { get { return _TabPages; } }
+
+        public void AddPage(TabPages page)
+        {
+            _TabPages.Add(page);
+        }
+
+        public void RemovePage(TabPages page)
+        {
+            _TabPages.Remove(page);
+        }
+    }
+}
