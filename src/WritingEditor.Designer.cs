@@ -893,6 +893,9 @@ namespace Writing_Ghost_v2
 			this.Controls.Add(this.menuMenu);
 			this.Name = "WritingEditor";
 			this.Load += this.WritingEditor_Load;
+			this.fontToolStripMenuItem.Click += this.fontToolStripMenuItem_Click;
+			this.fontColourToolStripMenuItem1.Click += this.fontColourToolStripMenuItem1_Click;
+			this.bulletsToolStripMenuItem1.Click += this.bulletsToolStripMenuItem1_Click;
 			this.Controls.SetChildIndex(this.menuMenu, 0);
 			this.Controls.SetChildIndex(this.toolMenu, 0);
 			this.menuMenu.ResumeLayout(false);

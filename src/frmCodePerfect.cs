@@ -143,10 +143,6 @@ namespace Writing_Ghost_v2
             listOfKeyWords.Add("Texture3D");
             listOfKeyWords.Add("Math");
             listOfKeyWords.Add("MathHelper");
-
-            // Editor_Load also runs from frmCodePerfect_Load, so it executes twice when the form
-            // is shown.
-            Editor_Load(null, null);
         }
 
         #endregion
@@ -919,7 +915,11 @@ namespace Writing_Ghost_v2
         {
             int selectedTab = 0;
             selectedTab = tabWriting.SelectedIndex;
-            SetUpTicks(listOfTabPages[selectedTab].CodeMode);
+            // addPage selects the new tab before it adds the page, as WritingEditor.ChangedTab notes.
+            if (selectedTab < listOfTabPages.Count)
+            {
+                SetUpTicks(listOfTabPages[selectedTab].CodeMode);
+            }
         }
 
         protected override void textChange(object sender, EventArgs e)
@@ -1016,7 +1016,29 @@ namespace Writing_Ghost_v2
 
         private void saveAllToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            int selectedPage = tabWriting.SelectedIndex;
+            for (int i = 0; i < tabWriting.TabPages.Count; i++)
+            {
+                tabWriting.SelectedIndex = i;
+                saveFile();
+            }
+            tabWriting.SelectedIndex = selectedPage;
+        }
 
+        private void helpToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            frmHelp help = new frmHelp();
+            if (Version.BetaVersion)
+            {
+                help = new frmHelp("http://www.help-site.example/wg-help/beta.htm");
+            }
+            help.Show();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            frmAbout about = new frmAbout();
+            about.ShowDialog();
         }
 
         /// <summary>
@@ -1419,12 +1441,14 @@ namespace Writing_Ghost_v2
             this.helpToolStripMenuItem1.Name = "helpToolStripMenuItem1";
             this.helpToolStripMenuItem1.Size = new Size(0x6b, 0x16);
             this.helpToolStripMenuItem1.Text = "Help";
+            this.helpToolStripMenuItem1.Click += new EventHandler(this.helpToolStripMenuItem1_Click);
             // 
             // aboutToolStripMenuItem
             // 
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
             this.aboutToolStripMenuItem.Size = new Size(0x6b, 0x16);
             this.aboutToolStripMenuItem.Text = "About";
+            this.aboutToolStripMenuItem.Click += new EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // toolStrip1
             // 

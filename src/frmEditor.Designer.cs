@@ -779,9 +779,9 @@ namespace Writing_Ghost_v2
         private System.Windows.Forms.ToolStripMenuItem dropCopy;
         private System.Windows.Forms.ToolStripMenuItem dropPaste;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator16;
-        private System.Windows.Forms.ToolStripMenuItem fontToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem fontColourToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem bulletsToolStripMenuItem1;
+        protected System.Windows.Forms.ToolStripMenuItem fontToolStripMenuItem;
+        protected System.Windows.Forms.ToolStripMenuItem fontColourToolStripMenuItem1;
+        protected System.Windows.Forms.ToolStripMenuItem bulletsToolStripMenuItem1;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator18;
         private System.Windows.Forms.ToolStripMenuItem spellCheckToolStripMenuItem1;
         private System.Windows.Forms.Panel panSpellCheck;

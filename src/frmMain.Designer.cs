@@ -35,6 +35,7 @@ namespace Writing_Ghost_v2
             this.FileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.NewToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.writingProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.codeProjectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.OpenToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.recentProjectsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.projectPropertiesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -213,7 +214,8 @@ namespace Writing_Ghost_v2
             // NewToolStripMenuItem
             // 
             this.NewToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.writingProjectToolStripMenuItem});
+            this.writingProjectToolStripMenuItem,
+            this.codeProjectToolStripMenuItem});
             this.NewToolStripMenuItem.Name = "NewToolStripMenuItem";
             this.NewToolStripMenuItem.Size = new System.Drawing.Size(167, 22);
             this.NewToolStripMenuItem.Text = "New";
@@ -224,6 +226,13 @@ namespace Writing_Ghost_v2
             this.writingProjectToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
             this.writingProjectToolStripMenuItem.Text = "Writing Project";
             this.writingProjectToolStripMenuItem.Click += new System.EventHandler(this.writingProjectToolStripMenuItem_Click);
+            // 
+            // codeProjectToolStripMenuItem
+            // 
+            this.codeProjectToolStripMenuItem.Name = "codeProjectToolStripMenuItem";
+            this.codeProjectToolStripMenuItem.Size = new System.Drawing.Size(153, 22);
+            this.codeProjectToolStripMenuItem.Text = "Code Project";
+            this.codeProjectToolStripMenuItem.Click += new System.EventHandler(this.codeProjectToolStripMenuItem_Click);
             // 
             // OpenToolStripMenuItem
             // 
@@ -613,6 +622,7 @@ namespace Writing_Ghost_v2
         private System.Windows.Forms.ToolStripMenuItem reportABugToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem recentProjectsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem writingProjectToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem codeProjectToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem portableVersionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem latestVersionToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem projectPropertiesToolStripMenuItem;

@@ -1057,6 +1057,16 @@ namespace Writing_Ghost_v2
             }
         }
 
+        private void codeProjectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            DialogResult result = MessageBox.Show("Are you sure you want start a new project? All unsaved data will be lost.", "Confirm New Project", MessageBoxButtons.YesNo);
+
+            if (result == DialogResult.Yes)
+            {
+                newFile(EditorMode.CodePerfect);
+            }
+        }
+
         /// <summary>
         /// Reruns the load routine so the window and box sizes follow the new portable setting. It
         /// also rereads the recent list.

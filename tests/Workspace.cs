@@ -59,6 +59,38 @@ namespace Tests
             }
         }
 
+        /// <summary>
+        /// Hands the next window that opens (a message box or a dialog) to act, from a timer, so
+        /// the call that shows it modally returns.
+        /// </summary>
+        public static void Answer(Action<Form> act)
+        {
+            int open = Application.OpenForms.Count;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                if (Application.OpenForms.Count > open)
+                {
+                    timer.Stop();
+                    act(Application.OpenForms[Application.OpenForms.Count - 1]);
+                }
+            };
+            timer.Start();
+        }
+
+        public static void Click(Control owner, string text)
+        {
+            foreach (Control control in owner.Controls)
+            {
+                if (control is Button && control.Text == text)
+                {
+                    ((Button)control).PerformClick();
+                    return;
+                }
+                Click(control, text);
+            }
+        }
+
         public static T Get<T>(object owner, string name)
         {
             for (Type t = owner.GetType(); t != null; t = t.BaseType)
