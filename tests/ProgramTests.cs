@@ -36,7 +36,7 @@ namespace Tests
             Directory.CreateDirectory(Path.Combine(dir, "Projects/story"));
             string file = Path.Combine(dir, "Projects/story/story.wgs");
 
-            WritingEditor editor = new WritingEditor(file, "", 0, false, Versions.v21, false, false, false, new List<Chapter>());
+            WritingEditor editor = new WritingEditor(file, "", 0, false, Versions.v21, false, false, true, new List<Chapter>());
             editor.Show();
             Workspace.Get<RichTextBox>(editor, "rtf1").Text = "Once upon a time";
             Workspace.Call(editor, "addPage");
@@ -50,7 +50,7 @@ namespace Tests
 
             List<string> pages = new List<string>();
             string copyright = null;
-            bool editorEnabled = false;
+            bool editorEnabled = false, editMenu = false;
             Workspace.RunProgram(new[] { file }, main =>
             {
                 foreach (TabPage page in Workspace.Get<TabControl>(main, "tabWriting").TabPages)
@@ -59,11 +59,13 @@ namespace Tests
                 }
                 copyright = Workspace.Get<TextBox>(main, "txtCopyright").Text;
                 editorEnabled = Workspace.Get<Button>(main, "btnEditor").Enabled;
+                editMenu = Workspace.Get<ToolStripMenuItem>(main, "EditToolStripMenuItem").Enabled;
             });
 
             Assert.Equal(new[] { "Once upon a time", "The end" }, pages);
             Assert.Equal("(c) the author", copyright);
             Assert.True(editorEnabled);
+            Assert.True(editMenu);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -17,8 +18,19 @@ namespace Tests
     /// </summary>
     public static class Workspace
     {
+        private static List<Timer> answers = new List<Timer>();
+        private static string previous;
+
+        /// <summary>
+        /// The text of each message box answered through Reply, in order.
+        /// </summary>
+        public static List<string> Messages = new List<string>();
+
         public static string Enter()
         {
+            answers.ForEach(t => t.Stop());
+            answers.Clear();
+            Messages.Clear();
             string dir = Path.Combine(Path.GetTempPath(), "wg-tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "Projects"));
             Directory.CreateDirectory(Path.Combine(dir, "SpellChecker"));
@@ -26,6 +38,11 @@ namespace Tests
             File.WriteAllText(Path.Combine(dir, "SpellChecker/wordlist.txt"), "a\nthe\nstory\n");
             File.WriteAllText(Path.Combine(dir, "SpellChecker/customlist.txt"), "");
             Directory.SetCurrentDirectory(dir);
+            if (previous != null)
+            {
+                Directory.Delete(previous, true);
+            }
+            previous = dir;
             Version.ProjectTitle = "Untitled";
             Version.ProjectAuthor = "Anonymous";
             Version.ProjectCopyright = "";
@@ -65,17 +82,67 @@ namespace Tests
         /// </summary>
         public static void Answer(Action<Form> act)
         {
-            int open = Application.OpenForms.Count;
+            List<Form> open = Application.OpenForms.Cast<Form>().ToList();
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                if (Application.OpenForms.Count > open)
+                Form shown = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !open.Contains(f));
+                if (shown != null)
                 {
                     timer.Stop();
-                    act(Application.OpenForms[Application.OpenForms.Count - 1]);
+                    act(shown);
                 }
             };
             timer.Start();
+            answers.Add(timer);
+        }
+
+        /// <summary>
+        /// Answers the next message box with the given button and keeps its text.
+        /// </summary>
+        public static void Reply(string button)
+        {
+            Answer(box =>
+            {
+                Messages.Add(Get<string>(box, "msgbox_text"));
+                Click(box, button);
+            });
+        }
+
+        /// <summary>
+        /// Picks the file in the next file dialog, as a user types its path and presses the button.
+        /// </summary>
+        public static void Choose(FileDialog dialog, string path)
+        {
+            Answer(form =>
+            {
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Get<Button>(dialog, "openSaveButton").PerformClick();
+            });
+        }
+
+        public static void Menu(Form form, string item)
+        {
+            Get<ToolStripMenuItem>(form, item).PerformClick();
+        }
+
+        public static WritingEditor NewWritingEditor(string file = "Untitled", Versions version = Versions.v21)
+        {
+            WritingEditor editor = new WritingEditor(file, "", 0, file == "Untitled", version, false, false, false, new List<Chapter>());
+            editor.Show();
+            return editor;
+        }
+
+        public static frmCodePerfect NewCodePerfect()
+        {
+            frmCodePerfect editor = new frmCodePerfect("Untitled", "", 0, true, Versions.v21, false, false, false);
+            editor.Show();
+            return editor;
+        }
+
+        public static RichTextBox Page(frmEditor editor, int index)
+        {
+            return Get<List<TabPages>>(editor, "listOfTabPages")[index].Box;
         }
 
         public static void Click(Control owner, string text)

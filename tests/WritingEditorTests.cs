@@ -1,24 +1,305 @@
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Writing_Ghost_v2;
 using Xunit;
+using Version = Writing_Ghost_v2.Version;
 
 namespace Tests
 {
     public class WritingEditorTests
     {
+        private static List<string> Texts(frmEditor editor)
+        {
+            return Workspace.Get<List<TabPages>>(editor, "listOfTabPages").Select(p => p.Box.Text.Trim()).ToList();
+        }
+
+        private static List<string> Chapters(frmEditor editor)
+        {
+            return Workspace.Get<List<Chapter>>(editor, "listOfChapters")
+                .Select(c => c.ChapterNumber + " " + c.Title + ":" + string.Join(",", c.TabPages.Select(p => p.PageNum))).ToList();
+        }
+
         [Fact]
         public void RightClickMenuBulletsActOnTheSelectedPage()
         {
             Workspace.Enter();
-            WritingEditor editor = new WritingEditor("Untitled", "", 0, true, Versions.v21, false, false, false, new List<Chapter>());
-            editor.Show();
+            WritingEditor editor = Workspace.NewWritingEditor();
             RichTextBox box = Workspace.Get<RichTextBox>(editor, "rtf1");
 
             // Mono keeps no bullets, so the indent the handler sets is what shows it ran.
-            Workspace.Get<ToolStripMenuItem>(editor, "bulletsToolStripMenuItem1").PerformClick();
+            Workspace.Menu(editor, "bulletsToolStripMenuItem1");
 
             Assert.Equal(20, box.BulletIndent);
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void PagesAreAddedInsertedSplitRemovedAndCleared()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            TabControl tabs = Workspace.Get<TabControl>(editor, "tabWriting");
+            Workspace.Page(editor, 0).Text = "Hello world";
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Page(editor, 1).Text = "Last";
+
+            tabs.SelectedIndex = 0;
+            Workspace.Menu(editor, "InsertPageToolStripMenuItem");
+            Assert.Equal(new[] { "Hello world", "", "Last" }, Texts(editor));
+
+            tabs.SelectedIndex = 0;
+            Workspace.Page(editor, 0).Select(6, 0);
+            Workspace.Menu(editor, "splitPageToolStripMenuItem");
+            Assert.Equal(new[] { "Hello", "world", "", "Last" }, Texts(editor));
+            Assert.Equal(new[] { "Page1", "Page2", "Page3", "Page4" }, tabs.TabPages.Cast<TabPage>().Select(t => t.Text));
+
+            tabs.SelectedIndex = 2;
+            Workspace.Reply("Yes");
+            Workspace.Menu(editor, "RemovePageToolStripMenuItem");
+            Assert.Equal(new[] { "Hello", "world", "Last" }, Texts(editor));
+            Assert.Equal(new[] { 0, 1, 2 }, Workspace.Get<List<TabPages>>(editor, "listOfTabPages").Select(p => p.PageNum));
+
+            tabs.SelectedIndex = 1;
+            Workspace.Reply("OK");
+            Workspace.Menu(editor, "clearPageToolStripMenuItem");
+            Assert.Equal(new[] { "Hello", "", "Last" }, Texts(editor));
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void WordCountCountsThePageTheChapterAndTheWhole()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            TabControl tabs = Workspace.Get<TabControl>(editor, "tabWriting");
+            Workspace.Page(editor, 0).Text = "one two\nthree";
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Page(editor, 1).Text = "four five";
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Page(editor, 2).Text = "six";
+            Workspace.Get<ToolStripTextBox>(editor, "toolStripAddNewChapter").Text = "Two";
+            Workspace.Call(editor, "toolStripAddNewChapter_KeyDown", editor, new KeyEventArgs(Keys.Return));
+            tabs.SelectedIndex = 0;
+            tabs.SelectedIndex = 2;
+
+            Workspace.Reply("OK");
+            Workspace.Menu(editor, "wordCountToolStripMenuItem");
+
+            Assert.Equal(new[] { "Word Count this page:\t1\nWord Count this chapter:\t1\nWord Count total:\t\t6" }, Workspace.Messages);
+            Assert.Equal("Word Count: 1", Workspace.Get<Label>(editor, "lblWordCount").Text);
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void FindNextFollowsCaseWholeWordsAndPages()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            TabControl tabs = Workspace.Get<TabControl>(editor, "tabWriting");
+            RichTextBox first = Workspace.Page(editor, 0);
+            first.Text = "The cat sat on the Cat mat";
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Page(editor, 1).Text = "concat cat";
+            tabs.SelectedIndex = 0;
+            Button findNext = Workspace.Get<Button>(editor, "btnFindNext");
+            List<int> found = new List<int>();
+
+            Workspace.Menu(editor, "findAndReplaceToolStripMenuItem");
+            Workspace.Get<TextBox>(editor, "txtFind").Text = "cat";
+            findNext.PerformClick();
+            found.Add(first.SelectionStart);
+            findNext.PerformClick();
+            found.Add(first.SelectionStart);
+
+            Workspace.Get<CheckBox>(editor, "chkCase").Checked = true;
+            findNext.PerformClick();
+            found.Add(first.SelectionStart);
+            findNext.PerformClick();
+            found.Add(first.SelectionStart);
+            Assert.Equal(new[] { 4, 19, 4, 4 }, found);
+
+            Workspace.Get<TextBox>(editor, "txtFind").Text = "mat cat";
+            Workspace.Reply("OK");
+            findNext.PerformClick();
+            Assert.Equal(new[] { "The search string does not exist!" }, Workspace.Messages);
+
+            Workspace.Get<TextBox>(editor, "txtFind").Text = "cat";
+            Workspace.Get<CheckBox>(editor, "chkWholeWords").Checked = true;
+            Workspace.Get<RadioButton>(editor, "rdoAll").Checked = true;
+            tabs.SelectedIndex = 1;
+            findNext.PerformClick();
+            Assert.Equal(1, tabs.SelectedIndex);
+            Assert.Equal(7, Workspace.Page(editor, 1).SelectionStart);
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void ReplaceAllReplacesOnThisPageOrAllPages()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            Workspace.Page(editor, 0).Text = "cat Cat cat";
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Page(editor, 1).Text = "a cat";
+            Workspace.Menu(editor, "findAndReplaceToolStripMenuItem");
+            Workspace.Get<TextBox>(editor, "txtFind").Text = "cat";
+            Workspace.Get<TextBox>(editor, "txtReplace").Text = "dog";
+
+            Workspace.Get<Button>(editor, "btnReplaceAll").PerformClick();
+            Assert.Equal(new[] { "cat Cat cat", "a dog" }, Texts(editor));
+
+            Workspace.Get<RadioButton>(editor, "rdoAll").Checked = true;
+            Workspace.Get<Button>(editor, "btnReplaceAll").PerformClick();
+            Assert.Equal(new[] { "dog Cat dog", "a dog" }, Texts(editor));
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void SpellCheckAddsWordsAndIgnoresThemForTheSession()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            Workspace.Page(editor, 0).Text = "the story";
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Page(editor, 1).Text = "a zorp and teh";
+
+            Workspace.Menu(editor, "SpellCheckToolStripMenuItem");
+            TextBox word = Workspace.Get<TextBox>(editor, "txtCheckSpell");
+            Assert.Equal("zorp", word.Text);
+            Assert.Equal("zorp", Workspace.Page(editor, 1).SelectedText);
+
+            Workspace.Get<Button>(editor, "btnAddWord").PerformClick();
+            Assert.Equal("and", word.Text);
+            Workspace.Get<Button>(editor, "btnIgnoreAll").PerformClick();
+            Workspace.Reply("OK");
+            Workspace.Get<Button>(editor, "btnIgnoreOnce").PerformClick();
+            Assert.Equal(new[] { "zorp" }, File.ReadAllLines("SpellChecker/customlist.txt"));
+            Assert.Equal(new[] { "No errors were found" }, Workspace.Messages);
+
+            Workspace.Page(editor, 0).Text = "the story and teh";
+            Workspace.Menu(editor, "SpellCheckToolStripMenuItem");
+            Assert.Equal("teh", word.Text);
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void ChapterManagerAddsInsertsMovesAndDeletesChapters()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Menu(editor, "openChapterManagerToolStripMenuItem");
+            TreeView tree = Workspace.Get<TreeView>(editor, "treeChapterList");
+            TextBox title = Workspace.Get<TextBox>(editor, "txtAddChapter");
+
+            title.Text = "One";
+            Workspace.Get<Button>(editor, "btnAddChapter").PerformClick();
+            title.Text = "Two";
+            Workspace.Get<Button>(editor, "btnAddChapter").PerformClick();
+            tree.SelectedNode = tree.Nodes[1];
+            title.Text = "Zero";
+            Workspace.Get<Button>(editor, "btnInsertChapter").PerformClick();
+            Assert.Equal(new[] { "0 Uncategorized:0,1,2", "1 Zero:", "2 One:", "3 Two:" }, Chapters(editor));
+
+            tree.SelectedNode = tree.Nodes[3];
+            Workspace.Get<Button>(editor, "btnMoveChapUp").PerformClick();
+            Assert.Equal(new[] { "0 Uncategorized:0,1,2", "1 Zero:", "2 Two:", "3 One:" }, Chapters(editor));
+            tree.SelectedNode = tree.Nodes[1];
+            Workspace.Get<Button>(editor, "btnMoveChapDown").PerformClick();
+            Assert.Equal(new[] { "0 Uncategorized:0,1,2", "1 Two:", "2 Zero:", "3 One:" }, Chapters(editor));
+
+            Workspace.Get<TabControl>(editor, "tabWriting").SelectedIndex = 2;
+            ToolStripMenuItem setChapter = Workspace.Get<ToolStripMenuItem>(editor, "setPageChapterToolStripMenuItem");
+            Workspace.Call(editor, "setPageChapterToolStripMenuItem_DropDownOpening", setChapter, System.EventArgs.Empty);
+            setChapter.DropDownItems[2].PerformClick();
+            Assert.Equal(new[] { "0 Uncategorized:0,1", "1 Two:", "2 Zero:2", "3 One:" }, Chapters(editor));
+
+            tree = Workspace.Get<TreeView>(editor, "treeChapterList");
+            tree.SelectedNode = tree.Nodes[2];
+            Workspace.Reply("OK");
+            Workspace.Get<Button>(editor, "btnDeleteChapter").PerformClick();
+            Assert.Equal(new[] { "0 Uncategorized:0,1,2", "1 Two:", "2 One:" }, Chapters(editor));
+            Assert.Equal(new[] { "Uncategorized", "Two (#1)", "One (#2)" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void ChaptersPropertiesAndPermissionsAreSavedAndReadByTheMainWindow()
+        {
+            string dir = Workspace.Enter();
+            Directory.CreateDirectory("Projects/book");
+            string file = Path.Combine(dir, "Projects/book/book.wgs");
+            WritingEditor editor = Workspace.NewWritingEditor(file);
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Get<ToolStripTextBox>(editor, "toolStripAddNewChapter").Text = "Two";
+            Workspace.Call(editor, "toolStripAddNewChapter_KeyDown", editor, new KeyEventArgs(Keys.Return));
+            Workspace.Answer(form =>
+            {
+                Workspace.Get<TextBox>(form, "txtTitle").Text = "My #Book";
+                Workspace.Get<TextBox>(form, "txtAuthor").Text = "Me";
+                Workspace.Get<TextBox>(form, "txtCopyright").Text = "2026";
+                Workspace.Get<TextBox>(form, "txtDescription").Text = "A tale";
+                Workspace.Click(form, "OK");
+            });
+            Workspace.Menu(editor, "projectPropertiesToolStripMenuItem");
+            Workspace.Answer(form =>
+            {
+                Workspace.Get<CheckBox>(form, "chkEdit").Checked = true;
+                Workspace.Click(form, "OK");
+            });
+            Workspace.Menu(editor, "changePermissionsToolStripMenuItem");
+            editor.saveFile();
+            editor.Dispose();
+            Version.ProjectTitle = "Untitled";
+
+            List<string> chapters = null, pagesOfTwo = null;
+            string properties = null;
+            int jumped = -1;
+            bool editMenu = true;
+            System.Drawing.Color editable = System.Drawing.Color.Empty, copyable = System.Drawing.Color.Empty;
+            Workspace.RunProgram(new[] { file }, main =>
+            {
+                ToolStripMenuItem menu = Workspace.Get<ToolStripMenuItem>(main, "chaptersToolStripMenuItem");
+                chapters = menu.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToList();
+                pagesOfTwo = ((ToolStripMenuItem)menu.DropDownItems[1]).DropDownItems.Cast<ToolStripItem>().Select(i => i.Text).ToList();
+                menu.DropDownItems[1].PerformClick();
+                jumped = Workspace.Get<TabControl>(main, "tabWriting").SelectedIndex;
+                properties = string.Join("|", Version.ProjectTitle, Version.ProjectAuthor, Version.ProjectCopyright, Version.ProjectDescription);
+                editable = Workspace.Get<Label>(main, "lblEditable").ForeColor;
+                copyable = Workspace.Get<Label>(main, "lblCopyable").ForeColor;
+                editMenu = Workspace.Get<ToolStripMenuItem>(main, "EditToolStripMenuItem").Enabled;
+            });
+
+            Assert.Equal(new[] { "Uncategorized", "Two" }, chapters);
+            Assert.Equal(new[] { "3" }, pagesOfTwo);
+            Assert.Equal(2, jumped);
+            Assert.Equal("My Book|Me|2026|A tale", properties);
+            Assert.Equal(System.Drawing.Color.LightGreen, editable);
+            Assert.Equal(System.Drawing.Color.Red, copyable);
+            Assert.False(editMenu);
+        }
+
+        [Fact]
+        public void SavingAnOlderProjectAsksBeforeUpgrading()
+        {
+            string dir = Workspace.Enter();
+            Directory.CreateDirectory("Projects/old");
+            string file = Path.Combine(dir, "Projects/old/old.wgs");
+            WritingEditor editor = Workspace.NewWritingEditor(file, Versions.v20);
+
+            Workspace.Reply("Cancel");
+            editor.saveFile();
+            Assert.False(File.Exists(file));
+
+            Workspace.Reply("OK");
+            editor.saveFile();
+            Assert.StartsWith("%", File.ReadAllText(file));
+            Assert.Equal(2, Workspace.Messages.Count);
+            Assert.StartsWith("Saving in version 2.1 will save the file in the new format.", Workspace.Messages[0]);
             editor.Dispose();
         }
     }
