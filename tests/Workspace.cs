@@ -19,7 +19,6 @@ namespace Tests
     public static class Workspace
     {
         private static List<Timer> answers = new List<Timer>();
-        private static string previous;
 
         /// <summary>
         /// The text of each message box answered through Reply, in order.
@@ -38,11 +37,6 @@ namespace Tests
             File.WriteAllText(Path.Combine(dir, "SpellChecker/wordlist.txt"), "a\nthe\nstory\n");
             File.WriteAllText(Path.Combine(dir, "SpellChecker/customlist.txt"), "");
             Directory.SetCurrentDirectory(dir);
-            if (previous != null)
-            {
-                Directory.Delete(previous, true);
-            }
-            previous = dir;
             Version.ProjectTitle = "Untitled";
             Version.ProjectAuthor = "Anonymous";
             Version.ProjectCopyright = "";
@@ -114,6 +108,8 @@ namespace Tests
         /// </summary>
         public static void Choose(FileDialog dialog, string path)
         {
+            // Mono's dialog opens in the last folder used, which an earlier run may have left.
+            dialog.InitialDirectory = Path.GetDirectoryName(path);
             Answer(form =>
             {
                 Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
