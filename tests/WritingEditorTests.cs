@@ -36,6 +36,24 @@ namespace Tests
         }
 
         [Fact]
+        public void SymbolGoesIntoThePageAtTheCaret()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            RichTextBox box = Workspace.Page(editor, 0);
+            box.Text = "Me 2026";
+            box.Select(3, 0);
+
+            Workspace.Menu(editor, "symbolsToolStripMenuItem");
+            Form symbols = Application.OpenForms.OfType<frmSymbols>().Single();
+            Workspace.Click(symbols, "©");
+            symbols.Dispose();
+
+            Assert.Equal("Me ©2026", box.Text);
+            editor.Dispose();
+        }
+
+        [Fact]
         public void PagesAreAddedInsertedSplitRemovedAndCleared()
         {
             Workspace.Enter();
