@@ -1049,21 +1049,21 @@ namespace Writing_Ghost_v2
 
         private void writingProjectToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show("Are you sure you want start a new project? All unsaved data will be lost.", "Confirm New Project", MessageBoxButtons.YesNo);
-
-            if (result == DialogResult.Yes)
-            {
-                newFile(EditorMode.WritingGhost);
-            }
+            confirmNewFile(EditorMode.WritingGhost);
         }
 
         private void codeProjectToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            confirmNewFile(EditorMode.CodePerfect);
+        }
+
+        private void confirmNewFile(EditorMode mode)
         {
             DialogResult result = MessageBox.Show("Are you sure you want start a new project? All unsaved data will be lost.", "Confirm New Project", MessageBoxButtons.YesNo);
 
             if (result == DialogResult.Yes)
             {
-                newFile(EditorMode.CodePerfect);
+                newFile(mode);
             }
         }
 
