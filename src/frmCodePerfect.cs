@@ -160,10 +160,12 @@ namespace Writing_Ghost_v2
         /// <summary>
         /// Resets all text to black, then runs keyword, comment and string colouring in that order.
         /// Strings run last so they can detect green comment text and skip quotes inside comments;
-        /// keywords run first so comments and strings overwrite blue.
+        /// keywords run first so comments and strings overwrite blue. Each pass works on the box
+        /// of the page on screen, as the other tools do.
         /// </summary>
         private void updateKeyWords()
         {
+            RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
             rtf1.SelectAll();
             rtf1.SelectionColor = Color.Black;
             rtf1.SelectionStart = rtf1.Text.Length;
@@ -188,6 +190,7 @@ namespace Writing_Ghost_v2
         /// </summary>
         private void Keywords()
         {
+            RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
             char[] text = rtf1.Text.ToCharArray();
             List<ColorCoding> listOfCoding = new List<ColorCoding>();
 
@@ -291,6 +294,7 @@ namespace Writing_Ghost_v2
 
         private void Comments()
         {
+            RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
             int currentLength = 0;
 
             foreach (string lineOfText in rtf1.Lines)
@@ -390,6 +394,7 @@ namespace Writing_Ghost_v2
         /// </summary>
         private void StringChecking()
         {
+            RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
             char[] combChars = { '"', '\'' };
 
             foreach (char ch in combChars)
@@ -528,7 +533,7 @@ namespace Writing_Ghost_v2
             int carrotBrackets = 0;// Stores number of open/close carrot brackets
             int LineNumber = 0;      // Stores number of the line that the error is on
 
-            string currentText = rtf1.Text;
+            string currentText = listOfTabPages[tabWriting.SelectedIndex].Box.Text;
             char ch = 'a';  // Variable for storing the last character seen
 
             errors.Clear();
@@ -733,6 +738,7 @@ namespace Writing_Ghost_v2
                         mode = CodeMode.html;
                         break;
                 }
+                listOfTabPages[selectedIndex].CodeMode = mode;
                 SetUpTicks(mode);
 
                 FileInfo fileInfo = new FileInfo(diaOpenFile.FileName);
@@ -894,21 +900,25 @@ namespace Writing_Ghost_v2
         private void newCodeFileCtrlNToolStripMenuItem_Click(object sender, EventArgs e)
         {
             addPage(_PreviousCodeMode);
+            SetUpTicks(_PreviousCodeMode);
         }
 
         private void cToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             addPage(CodeMode.csharp_xna);
+            SetUpTicks(CodeMode.csharp_xna);
         }
 
         private void cCToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             addPage(CodeMode.cplusplus);
+            SetUpTicks(CodeMode.cplusplus);
         }
 
         private void hTMLCSSJSPHPToolStripMenuItem_Click(object sender, EventArgs e)
         {
             addPage(CodeMode.html);
+            SetUpTicks(CodeMode.html);
         }
 
         public override void ChangedTab(int page)

@@ -110,16 +110,41 @@ namespace Tests
         }
 
         [Fact]
-        public void NewCodeFilesTakeTheirLanguageAndChangeLanguageTicksIt()
+        public void CheckErrorsAndColourCodingActOnThePageOnScreen()
         {
             Workspace.Enter();
             frmCodePerfect editor = Workspace.NewCodePerfect();
-            TabControl tabs = Workspace.Get<TabControl>(editor, "tabWriting");
-            Workspace.Menu(editor, "cCToolStripMenuItem1");
-            Workspace.Menu(editor, "hTMLCSSJSPHPToolStripMenuItem");
+            Workspace.Page(editor, 0).Text = "int a = 1;\n";
             Workspace.Menu(editor, "cToolStripMenuItem1");
+            RichTextBox box = Workspace.Page(editor, 1);
+            box.Text = "int x = 1;\nf(g(x);\n";
+            List<string> found = null;
+            Workspace.Answer(form => { found = Workspace.Get<ListBox>(form, "lstErrors").Items.Cast<string>().ToList(); form.Close(); });
+            Workspace.Menu(editor, "checkErrorsToolStripMenuItem");
+            Assert.Equal(new[] { "Error: Line 1\tExpecting ')' - missing brackets" }, found);
+
+            Workspace.Reply("OK");
+            Workspace.Menu(editor, "checkColorcodingToolStripMenuItem");
+            box.Select(0, 3);
+            Assert.Equal(Color.Blue, box.SelectionColor);
+            Workspace.Page(editor, 0).Select(0, 3);
+            Assert.NotEqual(Color.Blue, Workspace.Page(editor, 0).SelectionColor);
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void NewAndOpenedCodeFilesTickTheirLanguageAndChangeLanguageTicksIt()
+        {
+            string dir = Workspace.Enter();
+            frmCodePerfect editor = Workspace.NewCodePerfect();
+            TabControl tabs = Workspace.Get<TabControl>(editor, "tabWriting");
             Func<string> ticks = () => string.Join(",", new[] { "cToolStripMenuItem", "cCToolStripMenuItem", "hTToolStripMenuItem" }
                 .Where(item => Workspace.Get<ToolStripMenuItem>(editor, item).Checked));
+            Workspace.Menu(editor, "cCToolStripMenuItem1");
+            Assert.Equal("cCToolStripMenuItem", ticks());
+            Workspace.Menu(editor, "hTMLCSSJSPHPToolStripMenuItem");
+            Assert.Equal("hTToolStripMenuItem", ticks());
+            Workspace.Menu(editor, "cToolStripMenuItem1");
 
             Assert.Equal(new[] { CodeMode.none, CodeMode.cplusplus, CodeMode.html, CodeMode.csharp_xna },
                 Workspace.Get<List<TabPages>>(editor, "listOfTabPages").Select(p => p.CodeMode).ToArray());
@@ -130,6 +155,15 @@ namespace Tests
 
             Workspace.Menu(editor, "cToolStripMenuItem");
             Assert.Equal(CodeMode.csharp_xna, Workspace.Get<List<TabPages>>(editor, "listOfTabPages")[1].CodeMode);
+            Assert.Equal("cToolStripMenuItem", ticks());
+
+            File.WriteAllText(Path.Combine(dir, "b.cs"), "int b;");
+            tabs.SelectedIndex = 2;
+            Workspace.Choose(Workspace.Get<OpenFileDialog>(editor, "diaOpenFile"), Path.Combine(dir, "b.cs"));
+            Workspace.Menu(editor, "openToolStripMenuItem");
+            Assert.Equal("cToolStripMenuItem", ticks());
+            tabs.SelectedIndex = 0;
+            tabs.SelectedIndex = 2;
             Assert.Equal("cToolStripMenuItem", ticks());
             editor.Dispose();
         }
