@@ -8,6 +8,7 @@ namespace Writing_Ghost_v2
     public class Chapter
     {
         private string _Title;
+        private int _ChapterNumber;
         private List<TabPages> _TabPages = new List<TabPages>();
 
         public Chapter(string title, int chapterNumber)
@@ -17,7 +18,22 @@ namespace Writing_Ghost_v2
         }
 
         public string Title { get { return _Title; } }
-        public int ChapterNumber { get; set; }
+        /// <summary>
+        /// The chapter's index in the editor's list. Renumbering the chapter renumbers the Chapter
+        /// of its pages, which Set Page Chapter reads to find the chapter a page leaves.
+        /// </summary>
+        public int ChapterNumber
+        {
+            get { return _ChapterNumber; }
+            set
+            {
+                _ChapterNumber = value;
+                foreach (TabPages page in _TabPages)
+                {
+                    page.Chapter = value;
+                }
+            }
+        }
         public List<TabPages> TabPages { get { return _TabPages; } }
 
         public void AddPage(TabPages page)

@@ -79,6 +79,10 @@ namespace Writing_Ghost_v2
             {
                 this.Text += " [VERSION 1.1]";
             }
+            else if (versionID == Versions.v20)
+            {
+                this.Text += " [VERSION 2.0]";
+            }
 
             if (Version.PortableVersion)
             {
@@ -181,11 +185,17 @@ namespace Writing_Ghost_v2
                         this.Controls.Add(newBox);
                         newBox.Parent = tabWriting.SelectedTab;
                         listOfTabPages.Add(new TabPages(CodeMode.none, newBox.Name, newBox.Text, newBox));
+                        // A project that brings no chapters keeps them all in Uncategorized.
+                        listOfTabPages[i].PageNum = i;
+                        tempStart.AddPage(listOfTabPages[i]);
                     }
 
                     //Create chapters
                     int count = 0;
-                    listOfChapters.Clear();
+                    if (tempListChapters.Count > 0)
+                    {
+                        listOfChapters.Clear();
+                    }
                     foreach (Chapter chap in tempListChapters)
                     {
                         listOfChapters.Add(new Chapter(chap.Title, chap.ChapterNumber));
@@ -264,6 +274,7 @@ namespace Writing_Ghost_v2
                     if (userAction == DialogResult.OK)
                     {
                         this.Text = this.Text.Substring(0, this.Text.Length - 14);
+                        Version.VersionID = Versions.v21;
                         passSave = true;
                     }
                 }
@@ -599,6 +610,10 @@ namespace Writing_Ghost_v2
                 if (tabWriting.TabPages.Count > 1)
                 {
                     ip1 = tabWriting.SelectedIndex;
+                    // Mono's TabControl fails when the page it removes holds the focused box, and
+                    // shows no page in place of a selected page it removes.
+                    this.tabWriting.Select();
+                    this.tabWriting.DeselectTab(ip1);
                     tabWriting.TabPages.RemoveAt(ip1);
                     count = tabWriting.TabPages.Count;
                     if (tabWriting.SelectedIndex > 1)
@@ -637,7 +652,7 @@ namespace Writing_Ghost_v2
                 }
                 else
                 {
-                    rtf1.Clear();
+                    listOfTabPages[0].Box.Clear();
                 }
             }
 
@@ -1209,6 +1224,11 @@ namespace Writing_Ghost_v2
         {
             ignoredTemp.Add(txtCheckSpell.Text);
             spellCheck();
+            // spellCheck does nothing while the panel is open, so the later entries go here.
+            while (errors.LastIndexOf(" " + txtCheckSpell.Text) > 0)
+            {
+                errors.RemoveAt(errors.LastIndexOf(" " + txtCheckSpell.Text));
+            }
             NextWord();
         }
 
@@ -1279,9 +1299,10 @@ namespace Writing_Ghost_v2
             {
                 currRTF.Text = currRTF.Text.Replace(txtCheckSpell.Text, txtReplaceSpell.Text);
                 txtReplaceSpell.Clear();
-                while (errors.Contains(txtCheckSpell.Text))
+                // The list holds each word with a leading space, and NextWord drops the first entry.
+                while (errors.LastIndexOf(" " + txtCheckSpell.Text) > 0)
                 {
-                    int temp1 = errors.IndexOf(txtCheckSpell.Text);
+                    int temp1 = errors.LastIndexOf(" " + txtCheckSpell.Text);
                     errors.RemoveAt(temp1);
                 }
                 NextWord();

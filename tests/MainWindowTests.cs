@@ -68,6 +68,50 @@ namespace Tests
         }
 
         [Fact]
+        public void Version20ProjectIsEditedUpgradedOnceAndOpensAgain()
+        {
+            Workspace.Enter();
+            string file = WriteVersion20("old", "First", "Second");
+            Directory.CreateDirectory("Projects/old");
+            File.WriteAllText("Projects/old/rtf1.rtf", @"{\rtf1 First}");
+            File.WriteAllText("Projects/old/rtf2.rtf", @"{\rtf1 Second}");
+            List<string> titles = new List<string>(), pages = null, chapters = null;
+
+            Workspace.RunProgram(new[] { file }, main =>
+            {
+                Workspace.Answer(editor =>
+                {
+                    try
+                    {
+                        titles.Add(editor.Text);
+                        Workspace.Menu(editor, "AddPageToolStripMenuItem");
+                        Workspace.Reply("OK");
+                        Workspace.Menu(editor, "wordCountToolStripMenuItem");
+                        Workspace.Reply("OK");
+                        Workspace.Menu(editor, "SaveToolStripMenuItem");
+                        Workspace.Reply("Cancel");
+                        Workspace.Menu(editor, "SaveToolStripMenuItem");
+                        titles.Add(editor.Text);
+                        Workspace.Menu(editor, "ExitToolStripMenuItem");
+                    }
+                    finally { editor.Dispose(); }
+                });
+                Workspace.Get<Button>(main, "btnEditor").PerformClick();
+                titles.Add(main.Text);
+                pages = Pages(main);
+                chapters = Workspace.Get<ToolStripMenuItem>(main, "chaptersToolStripMenuItem").DropDownItems.Cast<ToolStripMenuItem>()
+                    .Select(c => c.Text + ":" + string.Join(",", c.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text))).ToList();
+            });
+
+            Assert.EndsWith(" - old [VERSION 2.0]", titles[0]);
+            Assert.EndsWith(" - old", titles[1]);
+            Assert.EndsWith(" - old", titles[2]);
+            Assert.Equal(new[] { "Word Count this page:\t0\nWord Count this chapter:\t2\nWord Count total:\t\t2", "Saving in version 2.1 will save the file in the new format. If you continue you won't be able to use the file in older versions anymore." }, Workspace.Messages);
+            Assert.Equal(new[] { "First", "Second", "" }, pages);
+            Assert.Equal(new[] { "Uncategorized:1,2,3" }, chapters);
+        }
+
+        [Fact]
         public void OpensVersion11ProjectThroughTheLookUpList()
         {
             Workspace.Enter();

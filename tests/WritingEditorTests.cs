@@ -87,6 +87,35 @@ namespace Tests
         }
 
         [Fact]
+        public void RemovingTheFocusedPageOrTheLastOneKeepsTheEditorRunning()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            TabControl tabs = Workspace.Get<TabControl>(editor, "tabWriting");
+            Workspace.Page(editor, 0).Text = "First";
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Page(editor, 1).Text = "Second";
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Page(editor, 2).Text = "Third";
+            Workspace.Page(editor, 2).Focus();
+            Assert.True(Workspace.Page(editor, 2).Focused);
+
+            Workspace.Reply("Yes");
+            Workspace.Menu(editor, "RemovePageToolStripMenuItem");
+            tabs.SelectedIndex = 0;
+            Workspace.Reply("Yes");
+            Workspace.Menu(editor, "RemovePageToolStripMenuItem");
+            Assert.Equal(new[] { "Second" }, Texts(editor));
+            Assert.Equal(tabs.SelectedTab, Workspace.Page(editor, 0).Parent);
+            Assert.True(Workspace.Page(editor, 0).Visible);
+
+            Workspace.Reply("Yes");
+            Workspace.Menu(editor, "RemovePageToolStripMenuItem");
+            Assert.Equal(new[] { "" }, Texts(editor));
+            editor.Dispose();
+        }
+
+        [Fact]
         public void WordCountCountsThePageTheChapterAndTheWhole()
         {
             Workspace.Enter();
@@ -203,6 +232,30 @@ namespace Tests
         }
 
         [Fact]
+        public void SpellCheckReplaceAllAndIgnoreAllOfferNoLaterInstance()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            Workspace.Page(editor, 0).Text = "zorp and zorp teh and";
+            Workspace.Menu(editor, "SpellCheckToolStripMenuItem");
+            TextBox word = Workspace.Get<TextBox>(editor, "txtCheckSpell");
+            List<string> offered = new List<string> { word.Text };
+
+            Workspace.Get<TextBox>(editor, "txtReplaceSpell").Text = "story";
+            Workspace.Get<Button>(editor, "btnReplaceAllSpell").PerformClick();
+            offered.Add(word.Text);
+            Workspace.Get<Button>(editor, "btnIgnoreAll").PerformClick();
+            offered.Add(word.Text);
+            Workspace.Reply("OK");
+            Workspace.Get<Button>(editor, "btnIgnoreOnce").PerformClick();
+
+            Assert.Equal(new[] { "zorp", "and", "teh" }, offered);
+            Assert.Equal("story and story teh and", Workspace.Page(editor, 0).Text);
+            Assert.Equal(new[] { "No errors were found" }, Workspace.Messages);
+            editor.Dispose();
+        }
+
+        [Fact]
         public void ChapterManagerAddsInsertsMovesAndDeletesChapters()
         {
             Workspace.Enter();
@@ -241,6 +294,29 @@ namespace Tests
             Workspace.Get<Button>(editor, "btnDeleteChapter").PerformClick();
             Assert.Equal(new[] { "0 Uncategorized:0,1,2", "1 Two:", "2 One:" }, Chapters(editor));
             Assert.Equal(new[] { "Uncategorized", "Two (#1)", "One (#2)" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            editor.Dispose();
+        }
+
+        [Fact]
+        public void SetPageChapterAfterAMoveTakesThePageOutOfItsChapter()
+        {
+            Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            TabControl tabs = Workspace.Get<TabControl>(editor, "tabWriting");
+            Workspace.Menu(editor, "AddPageToolStripMenuItem");
+            Workspace.Call(editor, "AddNewChapterRemote", "Middle");
+            tabs.SelectedIndex = 0;
+            Workspace.Call(editor, "AddNewChapterRemote", "Intro");
+            Workspace.Menu(editor, "openChapterManagerToolStripMenuItem");
+            TreeView tree = Workspace.Get<TreeView>(editor, "treeChapterList");
+            tree.SelectedNode = tree.Nodes[2];
+            Workspace.Get<Button>(editor, "btnMoveChapUp").PerformClick();
+
+            tabs.SelectedIndex = 0;
+            ToolStripMenuItem setChapter = Workspace.Get<ToolStripMenuItem>(editor, "setPageChapterToolStripMenuItem");
+            Workspace.Call(editor, "setPageChapterToolStripMenuItem_DropDownOpening", setChapter, System.EventArgs.Empty);
+            setChapter.DropDownItems[2].PerformClick();
+            Assert.Equal(new[] { "0 Uncategorized:", "1 Intro:", "2 Middle:1,0" }, Chapters(editor));
             editor.Dispose();
         }
 
