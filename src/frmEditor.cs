@@ -185,7 +185,7 @@ namespace Writing_Ghost_v2
                         this.Controls.Add(newBox);
                         newBox.Parent = tabWriting.SelectedTab;
                         listOfTabPages.Add(new TabPages(CodeMode.none, newBox.Name, newBox.Text, newBox));
-                        // A project that brings no chapters keeps them all in Uncategorized.
+                        // Each page starts in Uncategorized, kept when the project brings no chapters.
                         listOfTabPages[i].PageNum = i;
                         tempStart.AddPage(listOfTabPages[i]);
                     }
