@@ -1225,11 +1225,20 @@ namespace Writing_Ghost_v2
             ignoredTemp.Add(txtCheckSpell.Text);
             spellCheck();
             // spellCheck does nothing while the panel is open, so the later entries go here.
+            dropLaterEntries();
+            NextWord();
+        }
+
+        /// <summary>
+        /// Drops the later entries of the word on show from the list of errors, which holds each
+        /// word with a leading space; NextWord drops the first.
+        /// </summary>
+        private void dropLaterEntries()
+        {
             while (errors.LastIndexOf(" " + txtCheckSpell.Text) > 0)
             {
                 errors.RemoveAt(errors.LastIndexOf(" " + txtCheckSpell.Text));
             }
-            NextWord();
         }
 
         /// <summary>
@@ -1299,12 +1308,7 @@ namespace Writing_Ghost_v2
             {
                 currRTF.Text = currRTF.Text.Replace(txtCheckSpell.Text, txtReplaceSpell.Text);
                 txtReplaceSpell.Clear();
-                // The list holds each word with a leading space, and NextWord drops the first entry.
-                while (errors.LastIndexOf(" " + txtCheckSpell.Text) > 0)
-                {
-                    int temp1 = errors.LastIndexOf(" " + txtCheckSpell.Text);
-                    errors.RemoveAt(temp1);
-                }
+                dropLaterEntries();
                 NextWord();
             }
         }
