@@ -206,10 +206,10 @@ namespace Writing_Ghost_v2
                 }
             }
 
-            catch
+            catch (IOException)
             {
-                // Any exception in the check lands here, not only a missing file, and the caller
-                // gets a single "Error" entry.
+                // A dictionary that can't be read lands here, and the caller gets a single "Error"
+                // entry.
                 MessageBox.Show("Spell checker dictionary is missing. Try updating it.", "File missing");
 
                 lstSpellingErrors.Clear();

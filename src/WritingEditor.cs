@@ -110,8 +110,8 @@ namespace Writing_Ghost_v2
 			if (this.tabWriting.TabPages.Count > 0 & this.listOfTabPages.Count >= tabIndex + 1) {
 				box = this.listOfTabPages[tabIndex].Box;
 				box.Focus();
-				// Word Count reads _CurrentChapter, so it follows the chapter of the page last
-				// shown.
+				// The chapter of the page last shown; Word Count reads the page's own chapter, which
+				// Set Page Chapter may have changed since.
 				this._CurrentChapter = this.listOfTabPages[tabIndex].Chapter;
 			}
 		}
@@ -169,7 +169,7 @@ namespace Writing_Ghost_v2
 			int tabIndex = 0;
 			tabIndex = this.tabWriting.SelectedIndex;
 			box = this.listOfTabPages[tabIndex].Box;
-			box.Text += DateTime.Now.ToString();
+			box.SelectedText = DateTime.Now.ToString();
 		}
 		
 		private void btnSave_Click(object sender, EventArgs e)
@@ -601,7 +601,7 @@ namespace Writing_Ghost_v2
 		
 		private void wordCountToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			this.WordCount(this._CurrentChapter);
+			this.WordCount(this.listOfTabPages[this.tabWriting.SelectedIndex].Chapter);
 		}
 		
 		/// <summary>

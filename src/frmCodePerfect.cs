@@ -744,6 +744,7 @@ namespace Writing_Ghost_v2
                 FileInfo fileInfo = new FileInfo(diaOpenFile.FileName);
                 tabWriting.TabPages[selectedIndex].Text = fileInfo.Name;
                 listOfTabPages[selectedIndex].FileName = diaOpenFile.FileName;
+                listOfTabPages[selectedIndex].Changed = false;
             }
         }
 
@@ -1006,6 +1007,8 @@ namespace Writing_Ghost_v2
 
                 tabPage.FileName = filePath;
                 tabPage.Changed = false;
+                // Closing asks again while a file is left unsaved.
+                mSavedRecent = !listOfTabPages.Exists(p => p.Changed);
 
                 FileInfo fileInfo = new FileInfo(filePath);
                 // The title is reset from the file name, so the '*' removal above is redundant but

@@ -340,6 +340,7 @@ namespace Writing_Ghost_v2
                     }
                     else
                     {
+                        Directory.CreateDirectory("Projects/" + newFileName);
                         tempBox.SaveFile("Projects/" + newFileName + "/" + tab.Name + ".rtf");
                     }
 
@@ -793,6 +794,13 @@ namespace Writing_Ghost_v2
                 if (saveCheck == DialogResult.Yes)
                 {
                     this.saveFile();
+                    // A save that did not go through, such as a cancelled dialog, keeps the editor
+                    // open.
+                    if (!mSavedRecent)
+                    {
+                        _EditorMode = EditorMode.None;
+                        e.Cancel = true;
+                    }
                 }
                 else if (saveCheck == DialogResult.Cancel)
                 {
@@ -1042,9 +1050,9 @@ namespace Writing_Ghost_v2
                     {
                         op = RichTextBoxFinds.MatchCase;
                     }
-                    else if (chkWholeWords.Checked)
+                    if (chkWholeWords.Checked)
                     {
-                        op = RichTextBoxFinds.WholeWord;
+                        op |= RichTextBoxFinds.WholeWord;
                     }
                     findPos = currRTF.Find(s1, findPos, op) + 1;
                     currRTF.Focus();
@@ -1068,11 +1076,9 @@ namespace Writing_Ghost_v2
             ip1 = tabWriting.SelectedIndex;
             currRTF = (RichTextBox)listOfTabPages[ip1].Box;
 
-            if (txtReplace.Text != "" && txtFind.Text == currRTF.SelectedText)
+            if (txtReplace.Text != "" && String.Compare(txtFind.Text, currRTF.SelectedText, !chkCase.Checked) == 0)
             {
-                int selStart = currRTF.SelectionStart;
-                currRTF.Text = currRTF.Text.Remove(selStart, currRTF.SelectionLength);
-                currRTF.Text = currRTF.Text.Insert(selStart, txtReplace.Text);
+                currRTF.SelectedText = txtReplace.Text;
             }
         }
 
@@ -1096,15 +1102,31 @@ namespace Writing_Ghost_v2
                 tabWriting.SelectedIndex = i1;
                 if (txtFind.Text != "" && txtReplace.Text != "")
                 {
+                    RichTextBoxFinds op = RichTextBoxFinds.None;
                     if (chkCase.Checked)
                     {
-                        theRTF.Text = theRTF.Text.Replace(txtFind.Text, txtReplace.Text);
+                        op = RichTextBoxFinds.MatchCase;
                     }
-                    else
+                    if (chkWholeWords.Checked)
                     {
-                        theRTF.Text = theRTF.Text.Replace(txtFind.Text.ToLower(), txtReplace.Text);
+                        op |= RichTextBoxFinds.WholeWord;
                     }
+                    replaceAll(theRTF, txtFind.Text, txtReplace.Text, op);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Replaces each match in the box where it stands, so the page keeps its formatting.
+        /// </summary>
+        private void replaceAll(RichTextBox box, string find, string replace, RichTextBoxFinds options)
+        {
+            int at = box.Find(find, 0, options);
+            while (at >= 0)
+            {
+                box.Select(at, find.Length);
+                box.SelectedText = replace;
+                at = box.Find(find, at + replace.Length, options);
             }
         }
         #endregion
@@ -1306,7 +1328,7 @@ namespace Writing_Ghost_v2
             currRTF = (RichTextBox)listOfTabPages[ip1].Box;
             if (txtReplaceSpell.Text != "")
             {
-                currRTF.Text = currRTF.Text.Replace(txtCheckSpell.Text, txtReplaceSpell.Text);
+                replaceAll(currRTF, txtCheckSpell.Text, txtReplaceSpell.Text, RichTextBoxFinds.MatchCase);
                 txtReplaceSpell.Clear();
                 dropLaterEntries();
                 NextWord();
@@ -1326,9 +1348,7 @@ namespace Writing_Ghost_v2
             currRTF = (RichTextBox)listOfTabPages[ip1].Box;
             if (txtReplaceSpell.Text != "" && txtCheckSpell.Text == currRTF.SelectedText)
             {
-                int selStart = currRTF.SelectionStart;
-                currRTF.Text = currRTF.Text.Remove(selStart, currRTF.SelectionLength);
-                currRTF.Text = currRTF.Text.Insert(selStart, txtReplaceSpell.Text);
+                currRTF.SelectedText = txtReplaceSpell.Text;
                 txtReplaceSpell.Clear();
                 NextWord();
             }
@@ -1664,14 +1684,17 @@ namespace Writing_Ghost_v2
             string chapterTitle = txtAddChapter.Text;
             if (chapterTitle != "")
             {
-                int chapNum = _CurrentNodeID;
+                // A page inserts before its chapter; nothing selected, or Uncategorized, inserts
+                // after Uncategorized, which stays chapter 0.
+                TreeNode selectedNode = treeChapterList.SelectedNode;
+                int chapNum = selectedNode == null ? 1 : Math.Max(1, (selectedNode.Parent ?? selectedNode).Index);
                 string titleName = chapterTitle + " (#" + chapNum.ToString() + ")";
                 TreeNode chapNode = new TreeNode(titleName);
-                treeChapterList.Nodes.Insert(_CurrentNodeID, chapNode);
+                treeChapterList.Nodes.Insert(chapNum, chapNode);
                 Chapter newChapter = new Chapter(chapterTitle, chapNum);
-                listOfChapters.Insert(_CurrentNodeID, newChapter);
+                listOfChapters.Insert(chapNum, newChapter);
 
-                for (int i = _CurrentNodeID + 1; i < treeChapterList.Nodes.Count; i++)
+                for (int i = chapNum + 1; i < treeChapterList.Nodes.Count; i++)
                 {
                     listOfChapters[i].ChapterNumber += 1;
                     treeChapterList.Nodes[i].Text = listOfChapters[i].Title + " (#" + listOfChapters[i].ChapterNumber.ToString() + ")";
@@ -1795,7 +1818,7 @@ namespace Writing_Ghost_v2
 
         private void lblWordCount_Click(object sender, EventArgs e)
         {
-            WordCount(0);
+            WordCount(listOfTabPages[tabWriting.SelectedIndex].Chapter);
         }
 
         protected virtual void WordCount(int chap)

@@ -197,7 +197,14 @@ namespace Tests
             Workspace.Menu(editor, "openToolStripMenuItem");
             Assert.Equal("int b;", Workspace.Page(editor, 0).Text);
             Assert.Equal("b.cs", tabs.TabPages[0].Text);
-            editor.Dispose();
+
+            Workspace.Reply("Yes");
+            editor.Close();
+            Assert.True(editor.Visible);
+            tabs.SelectedIndex = 1;
+            Workspace.Reply("Yes");
+            editor.Close();
+            Assert.True(editor.IsDisposed);
         }
 
         [Fact]

@@ -30,7 +30,8 @@ namespace Tests
             answers.ForEach(t => t.Stop());
             answers.Clear();
             Messages.Clear();
-            string dir = Path.Combine(Path.GetTempPath(), "wg-tests-" + Guid.NewGuid().ToString("N"));
+            // The folder's name holds a dot, as a project's path may.
+            string dir = Path.Combine(Path.GetTempPath(), "wg.tests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(dir, "Projects"));
             Directory.CreateDirectory(Path.Combine(dir, "SpellChecker"));
             File.WriteAllText(Path.Combine(dir, "Projects/recent.txt"), "");

@@ -36,20 +36,25 @@ namespace Tests
         }
 
         [Fact]
-        public void SymbolGoesIntoThePageAtTheCaret()
+        public void SymbolAndDateGoIntoThePageAtTheCaretKeepingItsFormatting()
         {
             Workspace.Enter();
             WritingEditor editor = Workspace.NewWritingEditor();
             RichTextBox box = Workspace.Page(editor, 0);
             box.Text = "Me 2026";
+            box.SelectionAlignment = HorizontalAlignment.Center;
             box.Select(3, 0);
 
             Workspace.Menu(editor, "symbolsToolStripMenuItem");
             Form symbols = Application.OpenForms.OfType<frmSymbols>().Single();
             Workspace.Click(symbols, "©");
             symbols.Dispose();
-
             Assert.Equal("Me ©2026", box.Text);
+
+            box.Select(0, 0);
+            Workspace.Menu(editor, "dateAndTimeToolStripMenuItem");
+            Assert.Matches(@"^\d.*\d\dMe ©2026$", box.Text);
+            Assert.Equal(HorizontalAlignment.Center, box.SelectionAlignment);
             editor.Dispose();
         }
 
@@ -128,13 +133,14 @@ namespace Tests
             Workspace.Page(editor, 2).Text = "six";
             Workspace.Get<ToolStripTextBox>(editor, "toolStripAddNewChapter").Text = "Two";
             Workspace.Call(editor, "toolStripAddNewChapter_KeyDown", editor, new KeyEventArgs(Keys.Return));
-            tabs.SelectedIndex = 0;
-            tabs.SelectedIndex = 2;
 
             Workspace.Reply("OK");
             Workspace.Menu(editor, "wordCountToolStripMenuItem");
+            Workspace.Reply("OK");
+            Workspace.Call(editor, "lblWordCount_Click", editor, System.EventArgs.Empty);
 
-            Assert.Equal(new[] { "Word Count this page:\t1\nWord Count this chapter:\t1\nWord Count total:\t\t6" }, Workspace.Messages);
+            string counts = "Word Count this page:\t1\nWord Count this chapter:\t1\nWord Count total:\t\t6";
+            Assert.Equal(new[] { counts, counts }, Workspace.Messages);
             Assert.Equal("Word Count: 1", Workspace.Get<Label>(editor, "lblWordCount").Text);
             editor.Dispose();
         }
@@ -183,23 +189,34 @@ namespace Tests
         }
 
         [Fact]
-        public void ReplaceAllReplacesOnThisPageOrAllPages()
+        public void ReplaceAndReplaceAllKeepTheFormattingOnThisPageOrAllPages()
         {
             Workspace.Enter();
             WritingEditor editor = Workspace.NewWritingEditor();
-            Workspace.Page(editor, 0).Text = "cat Cat cat";
+            RichTextBox first = Workspace.Page(editor, 0);
+            first.Text = "cat Cat cat concat";
+            first.SelectionAlignment = HorizontalAlignment.Center;
             Workspace.Menu(editor, "AddPageToolStripMenuItem");
-            Workspace.Page(editor, 1).Text = "a cat";
+            Workspace.Page(editor, 1).Text = "a Cat cat";
             Workspace.Menu(editor, "findAndReplaceToolStripMenuItem");
-            Workspace.Get<TextBox>(editor, "txtFind").Text = "cat";
+            Workspace.Get<TextBox>(editor, "txtFind").Text = "Cat";
             Workspace.Get<TextBox>(editor, "txtReplace").Text = "dog";
 
-            Workspace.Get<Button>(editor, "btnReplaceAll").PerformClick();
-            Assert.Equal(new[] { "cat Cat cat", "a dog" }, Texts(editor));
+            Workspace.Get<TabControl>(editor, "tabWriting").SelectedIndex = 0;
+            Workspace.Get<Button>(editor, "btnFindNext").PerformClick();
+            Workspace.Get<Button>(editor, "btnReplace").PerformClick();
+            Assert.Equal(new[] { "dog Cat cat concat", "a Cat cat" }, Texts(editor));
 
+            Workspace.Get<CheckBox>(editor, "chkWholeWords").Checked = true;
+            Workspace.Get<Button>(editor, "btnReplaceAll").PerformClick();
+            Assert.Equal(new[] { "dog dog dog concat", "a Cat cat" }, Texts(editor));
+
+            Workspace.Get<CheckBox>(editor, "chkCase").Checked = true;
             Workspace.Get<RadioButton>(editor, "rdoAll").Checked = true;
             Workspace.Get<Button>(editor, "btnReplaceAll").PerformClick();
-            Assert.Equal(new[] { "dog Cat dog", "a dog" }, Texts(editor));
+            Assert.Equal(new[] { "dog dog dog concat", "a dog cat" }, Texts(editor));
+            first.Select(0, 0);
+            Assert.Equal(HorizontalAlignment.Center, first.SelectionAlignment);
             editor.Dispose();
         }
 
@@ -286,14 +303,25 @@ namespace Tests
             ToolStripMenuItem setChapter = Workspace.Get<ToolStripMenuItem>(editor, "setPageChapterToolStripMenuItem");
             Workspace.Call(editor, "setPageChapterToolStripMenuItem_DropDownOpening", setChapter, System.EventArgs.Empty);
             setChapter.DropDownItems[2].PerformClick();
-            Assert.Equal(new[] { "0 Uncategorized:0,1", "1 Two:", "2 Zero:2", "3 One:" }, Chapters(editor));
+            Workspace.Get<TabControl>(editor, "tabWriting").SelectedIndex = 1;
+            Workspace.Call(editor, "setPageChapterToolStripMenuItem_DropDownOpening", setChapter, System.EventArgs.Empty);
+            setChapter.DropDownItems[3].PerformClick();
+            Assert.Equal(new[] { "0 Uncategorized:0", "1 Two:", "2 Zero:2", "3 One:1" }, Chapters(editor));
 
-            tree = Workspace.Get<TreeView>(editor, "treeChapterList");
             tree.SelectedNode = tree.Nodes[2];
             Workspace.Reply("OK");
             Workspace.Get<Button>(editor, "btnDeleteChapter").PerformClick();
-            Assert.Equal(new[] { "0 Uncategorized:0,1,2", "1 Two:", "2 One:" }, Chapters(editor));
+            Assert.Equal(new[] { "0 Uncategorized:0,2", "1 Two:", "2 One:1" }, Chapters(editor));
             Assert.Equal(new[] { "Uncategorized", "Two (#1)", "One (#2)" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
+            Assert.Equal(2, Workspace.Get<List<TabPages>>(editor, "listOfTabPages")[1].Chapter);
+
+            tree.SelectedNode = tree.Nodes[2].Nodes[0];
+            title.Text = "Half";
+            Workspace.Get<Button>(editor, "btnInsertChapter").PerformClick();
+            tree.SelectedNode = null;
+            title.Text = "First";
+            Workspace.Get<Button>(editor, "btnInsertChapter").PerformClick();
+            Assert.Equal(new[] { "0 Uncategorized:0,2", "1 First:", "2 Two:", "3 Half:", "4 One:1" }, Chapters(editor));
             editor.Dispose();
         }
 
@@ -375,6 +403,37 @@ namespace Tests
             Assert.Equal(System.Drawing.Color.LightGreen, editable);
             Assert.Equal(System.Drawing.Color.Red, copyable);
             Assert.False(editMenu);
+        }
+
+        [Fact]
+        public void ClosingKeepsANewProjectWhoseSaveIsCancelledAndItSavesOutsideProjects()
+        {
+            string dir = Workspace.Enter();
+            WritingEditor editor = Workspace.NewWritingEditor();
+            Workspace.Page(editor, 0).Text = "Once";
+            SaveFileDialog save = Workspace.Get<SaveFileDialog>(editor, "diaSaveFile");
+
+            Workspace.Answer(box =>
+            {
+                Workspace.Answer(dialog => Workspace.Click(dialog, "Cancel"));
+                Workspace.Click(box, "Yes");
+            });
+            editor.Close();
+            Assert.True(editor.Visible);
+
+            Directory.CreateDirectory("elsewhere");
+            Workspace.Answer(dialog =>
+            {
+                Workspace.Answer(permissions => Workspace.Click(permissions, "OK"));
+                Workspace.Get<ComboBox>(save, "fileNameComboBox").Text = Path.Combine(dir, "elsewhere/story.wgs");
+                Workspace.Get<Button>(save, "openSaveButton").PerformClick();
+            });
+            editor.saveFile();
+            editor.Close();
+
+            Assert.True(editor.IsDisposed);
+            Assert.True(File.Exists("elsewhere/story/story.wgs"));
+            Assert.True(File.Exists("Projects/story/rtf1.rtf"));
         }
 
         [Fact]
