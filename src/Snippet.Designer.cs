@@ -74,7 +74,7 @@ namespace Writing_Ghost_v2
             // 
             // btnAdd
             // 
-            this.btnAdd.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.btnAdd.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnAdd.Location = new System.Drawing.Point(26, 171);
             this.btnAdd.Name = "btnAdd";
             this.btnAdd.Size = new System.Drawing.Size(75, 23);

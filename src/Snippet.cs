@@ -43,8 +43,8 @@ namespace Writing_Ghost_v2
         }
 
         /// <summary>
-        /// btnAdd has DialogResult.OK, so the dialog closes after this handler even when validation
-        /// fails; ReturnValue then stays empty.
+        /// The dialog closes with OK only when both fields hold integers; otherwise it stays open
+        /// for the user to correct them.
         /// </summary>
         private void btnAdd_Click(object sender, EventArgs e)
         {
@@ -67,6 +67,7 @@ namespace Writing_Ghost_v2
 
             if (good)
             {
+                this.DialogResult = DialogResult.OK;
                 // In php mode, or with the forward box cleared, no text is built and ReturnValue
                 // keeps its last value.
                 if (_Code != CodeMode.php && chkForward.Checked)

@@ -109,7 +109,7 @@ namespace Writing_Ghost_v2
             listOfKeyWords.Add("namespace");
             listOfKeyWords.Add("using");
             listOfKeyWords.Add("char");
-            listOfKeyWords.Add("switch ");
+            listOfKeyWords.Add("switch");
             listOfKeyWords.Add("case");
             listOfKeyWords.Add("break");
             listOfKeyWords.Add("object");
@@ -310,12 +310,9 @@ namespace Writing_Ghost_v2
 
                     if (lineOfText.Contains('"'))
                     {
-                        int stringIndex = rtf1.Text.IndexOf('"', currentLength);
-
-                        // A line containing a quote is coloured only when the first quote on or
-                        // after the line start lies after the "//", so "//" inside a string
-                        // literal stays uncoloured.
-                        if (stringIndex > comStart)
+                        // A line containing a quote is coloured only when an even number of quotes
+                        // comes before the "//", so "//" inside a string literal stays uncoloured.
+                        if (lineOfText.Substring(0, commentStart).Count(q => q == '"') % 2 == 0)
                         {
                             rtf1.Select(comStart, commentLength);
                             rtf1.SelectionColor = Color.Green;
@@ -417,7 +414,7 @@ namespace Writing_Ghost_v2
                             // A double quote wrapped as a char literal ('"') is not treated as a
                             // string start; setting eIndex to sIndex advances the scan by one
                             // character.
-                            if (rtf1.Text.Substring(eIndex - 1, 1) == "'" && rtf1.Text.Substring(eIndex + 1, 1) == "'")
+                            if (rtf1.Text.Substring(eIndex - 1, 1) == "'" && eIndex + 1 < rtf1.Text.Length && rtf1.Text.Substring(eIndex + 1, 1) == "'")
                             {
                                 if (ch == '"')
                                 {
@@ -431,7 +428,7 @@ namespace Writing_Ghost_v2
                                     eIndex = sIndex;
                                 }
                             }
-                            else if (rtf1.Text.Substring(eIndex - 1, 1) == "\"" && rtf1.Text.Substring(eIndex + 1, 1) == "\"")
+                            else if (rtf1.Text.Substring(eIndex - 1, 1) == "\"" && eIndex + 1 < rtf1.Text.Length && rtf1.Text.Substring(eIndex + 1, 1) == "\"")
                             {
                                 if (ch == '\'')
                                 {
@@ -531,7 +528,7 @@ namespace Writing_Ghost_v2
             int brackets = 0;      // Stores number of open/close brackets
             int bracketHash = 0;   // Stores number of open/close curly brackets
             int carrotBrackets = 0;// Stores number of open/close carrot brackets
-            int LineNumber = 0;      // Stores number of the line that the error is on
+            int LineNumber = 1;      // Stores number of the line that the error is on
 
             string currentText = listOfTabPages[tabWriting.SelectedIndex].Box.Text;
             char ch = 'a';  // Variable for storing the last character seen
@@ -549,10 +546,9 @@ namespace Writing_Ghost_v2
                     case '\n':
 
                         #region End of line
-                        // Round brackets are checked only at lines ending in ';', so their count
-                        // carries over lines ending in anything else, such as "{" or ")". A
-                        // missing newline at the end of the text means the last line is never
-                        // checked.
+                        // Round brackets are checked at lines ending in ';', so their count carries
+                        // over lines ending in anything else, such as "{" or ")", up to the end of
+                        // the text, where it is checked again.
                         if (ch == ';')
                         {
                             // Check if there are enough brackets
@@ -571,13 +567,13 @@ namespace Writing_Ghost_v2
                                 brackets = 0;
                             }
 
-                            // Only lines ending in ';' are stored and counted, so LineNumber
-                            // counts statements, not text lines.
+                            // Only lines ending in ';' are stored; LineNumber counts text lines.
                             listOfLines.Add(line.Trim(new char[] { '\n' }));
                             line = "";
                             error = "";
-                            LineNumber++;
-                        } break;
+                        }
+                        LineNumber++;
+                        break;
                     #endregion
 
                     #region Brackets
@@ -610,8 +606,21 @@ namespace Writing_Ghost_v2
                 ch = c; // Store current character as the last character
             }
 
-            // Curly bracket balance is checked once for the whole text and reported against the
-            // final LineNumber.
+            // Round brackets left unbalanced after the last line ending in ';', and curly bracket
+            // balance for the whole text, are reported against the final LineNumber.
+            if (brackets > 0)
+            {
+                error = "Error: Line " + LineNumber.ToString() + "\t";
+                error += "Expecting ')' - missing brackets";
+                errors.Add(error);
+            }
+            else if (brackets < 0)
+            {
+                error = "Error: Line " + LineNumber.ToString() + "\t";
+                error += "Expecting '(' - missing brackets";
+                errors.Add(error);
+            }
+
             if (bracketHash > 0)
             {
                 error = "Error: Line " + LineNumber.ToString() + "\t";

@@ -82,9 +82,10 @@ namespace Tests
         public void CheckErrorsReportsMissingBracketsWithTheirLines()
         {
             Workspace.Enter();
-            Assert.Equal(new[] { "Error: Line 1\tExpecting ')' - missing brackets" }, CheckErrors("int x = 1;\nf(g(x);\n"));
-            Assert.Equal(new[] { "Error: Line 1\tExpecting '(' - missing brackets" }, CheckErrors("int x = 1;\nf(x));\n"));
-            Assert.Equal(new[] { "Error: Line 2\tExpecting '}' - missing brackets" }, CheckErrors("void f()\n{\nint x;\nif (x) {\nx++;\n}\n"));
+            Assert.Equal(new[] { "Error: Line 2\tExpecting ')' - missing brackets" }, CheckErrors("int x = 1;\nf(g(x);\n"));
+            Assert.Equal(new[] { "Error: Line 2\tExpecting '(' - missing brackets" }, CheckErrors("int x = 1;\nf(x));\n"));
+            Assert.Equal(new[] { "Error: Line 7\tExpecting '}' - missing brackets" }, CheckErrors("void f()\n{\nint x;\nif (x) {\nx++;\n}\n"));
+            Assert.Equal(new[] { "Error: Line 3\tExpecting ')' - missing brackets" }, CheckErrors("void f(\n{\n}"));
             Assert.Equal(new[] { "There are no errors with this code!" }, CheckErrors("void f()\n{\nint x = (1 + 2);\n}\n"));
         }
 
@@ -94,7 +95,7 @@ namespace Tests
             Workspace.Enter();
             frmCodePerfect editor = Workspace.NewCodePerfect();
             RichTextBox box = Workspace.Page(editor, 0);
-            box.Text = "x = 1; int print;\nstring s = \"if\";\n// if note\n";
+            box.Text = "x = 1; int print;\nstring s = \"if\"; // if note\nswitch(s) { }\ns = \"\"";
 
             Workspace.Reply("OK");
             Workspace.Menu(editor, "checkColorcodingToolStripMenuItem");
@@ -105,6 +106,8 @@ namespace Tests
             Assert.Equal(Color.Blue, colourOf("string"));
             Assert.Equal(Color.Brown, colourOf("\"if"));
             Assert.Equal(Color.Green, colourOf("// if"));
+            Assert.Equal(Color.Blue, colourOf("switch"));
+            Assert.Equal(Color.Brown, colourOf("\"\""));
             Assert.Equal(Color.Black, colourOf("x ="));
             editor.Dispose();
         }
@@ -121,7 +124,7 @@ namespace Tests
             List<string> found = null;
             Workspace.Answer(form => { found = Workspace.Get<ListBox>(form, "lstErrors").Items.Cast<string>().ToList(); form.Close(); });
             Workspace.Menu(editor, "checkErrorsToolStripMenuItem");
-            Assert.Equal(new[] { "Error: Line 1\tExpecting ')' - missing brackets" }, found);
+            Assert.Equal(new[] { "Error: Line 2\tExpecting ')' - missing brackets" }, found);
 
             Workspace.Reply("OK");
             Workspace.Menu(editor, "checkColorcodingToolStripMenuItem");
@@ -213,6 +216,7 @@ namespace Tests
             Workspace.Enter();
             frmCodePerfect editor = Workspace.NewCodePerfect();
             RichTextBox box = Workspace.Page(editor, 0);
+            DialogResult afterBadInput = DialogResult.OK;
             Action<string, string> snippet = (iterations, increment) =>
             {
                 Workspace.Answer(form =>
@@ -222,6 +226,9 @@ namespace Tests
                     if (iterations == "x")
                     {
                         Workspace.Reply("OK");
+                        Workspace.Click(form, "Add");
+                        afterBadInput = form.DialogResult;
+                        Workspace.Get<TextBox>(form, "txtIterations").Text = "4";
                     }
                     Workspace.Click(form, "Add");
                 });
@@ -235,7 +242,8 @@ namespace Tests
             Assert.Equal("for (int i=0; i < 5; i++)\n{\n\n}", box.Text);
             box.Text = "";
             snippet("x", "1");
-            Assert.Equal("", box.Text);
+            Assert.Equal(DialogResult.None, afterBadInput);
+            Assert.Equal("for (int i=0; i < 4; i++)\n{\n\n}", box.Text);
             Assert.Equal(new[] { "Iterations field expecting an integer." }, Workspace.Messages);
             editor.Dispose();
         }
