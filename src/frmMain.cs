@@ -218,7 +218,7 @@ namespace Writing_Ghost_v2
             try
             {
                 // This path reaches LoadIntoMain through openFile, whose own catch reports the
-                // failure first.
+                // failure and resets the window.
                 openFile("");
             }
             catch
@@ -360,7 +360,7 @@ namespace Writing_Ghost_v2
                 
                 
                 // A cancelled dialog loads nothing. Errors inside the load are reported here as a
-                // missing file.
+                // missing file, and the window is reset to a new project.
                 if ((result == DialogResult.OK) || (file != ""))
                 {
                     LoadIntoMain(file);
@@ -369,6 +369,7 @@ namespace Writing_Ghost_v2
             catch
             {
                 MessageBox.Show("Failed to load file, file may be missing.", "Missing file");
+                newFile(EditorMode.WritingGhost);
             }
         }
 
@@ -649,10 +650,9 @@ namespace Writing_Ghost_v2
                         newRtf.Size = prevSize2;
                     }
 
-                    newRtf.Rtf = pageList[i + iterator];
-                    // The page text is taken as RTF, then any '¬' in the resulting RTF is swapped
-                    // for '#'.
-                    newRtf.Rtf = newRtf.Rtf.Replace('¬', '#');
+                    // The editor saved each '#' of the page's RTF as '¬', so it is swapped back
+                    // before the RTF is read.
+                    newRtf.Rtf = pageList[i + iterator].Replace('¬', '#');
                     newRtf.Enabled = true;
                     newRtf.ReadOnly = true;
                     newRtf.ScrollBars = RichTextBoxScrollBars.Vertical;

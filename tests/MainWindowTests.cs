@@ -40,12 +40,13 @@ namespace Tests
         }
 
         [Fact]
-        public void OpensVersion20Project()
+        public void OpensVersion20ProjectAndResetsOnACorruptOne()
         {
             Workspace.Enter();
             string file = WriteVersion20("old", "First", "Second");
-            List<string> pages = null;
-            string title = null, copyright = null;
+            File.WriteAllText("Projects/bad.wgs", "%0x");
+            List<string> pages = null, afterBad = null;
+            string title = null, copyright = null, titleAfterBad = null;
             Color editable = Color.Empty;
             bool editMenu = true, editor = true;
 
@@ -57,6 +58,11 @@ namespace Tests
                 editable = Workspace.Get<Label>(main, "lblEditable").ForeColor;
                 editMenu = Workspace.Get<ToolStripMenuItem>(main, "EditToolStripMenuItem").Enabled;
                 editor = Workspace.Get<Button>(main, "btnEditor").Enabled;
+
+                Workspace.Reply("OK");
+                main.OpenFileExt(Path.GetFullPath("Projects/bad.wgs"));
+                titleAfterBad = main.Text;
+                afterBad = Pages(main);
             });
 
             Assert.Equal(new[] { "First", "Second" }, pages);
@@ -65,6 +71,9 @@ namespace Tests
             Assert.Equal(Color.Red, editable);
             Assert.False(editMenu);
             Assert.False(editor);
+            Assert.Equal(new[] { "Failed to load file, file may be missing." }, Workspace.Messages);
+            Assert.EndsWith(" - Untitled", titleAfterBad);
+            Assert.Equal(new[] { "" }, afterBad);
         }
 
         [Fact]
