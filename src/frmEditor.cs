@@ -1045,16 +1045,7 @@ namespace Writing_Ghost_v2
                 }
                 else
                 {
-                    RichTextBoxFinds op = RichTextBoxFinds.None;
-                    if (chkCase.Checked)
-                    {
-                        op = RichTextBoxFinds.MatchCase;
-                    }
-                    if (chkWholeWords.Checked)
-                    {
-                        op |= RichTextBoxFinds.WholeWord;
-                    }
-                    findPos = currRTF.Find(s1, findPos, op) + 1;
+                    findPos = currRTF.Find(s1, findPos, findOptions()) + 1;
                     currRTF.Focus();
                 }
             }
@@ -1102,18 +1093,26 @@ namespace Writing_Ghost_v2
                 tabWriting.SelectedIndex = i1;
                 if (txtFind.Text != "" && txtReplace.Text != "")
                 {
-                    RichTextBoxFinds op = RichTextBoxFinds.None;
-                    if (chkCase.Checked)
-                    {
-                        op = RichTextBoxFinds.MatchCase;
-                    }
-                    if (chkWholeWords.Checked)
-                    {
-                        op |= RichTextBoxFinds.WholeWord;
-                    }
-                    replaceAll(theRTF, txtFind.Text, txtReplace.Text, op);
+                    replaceAll(theRTF, txtFind.Text, txtReplace.Text, findOptions());
                 }
             }
+        }
+
+        /// <summary>
+        /// The search flags that Match Case and Whole Words ask for.
+        /// </summary>
+        private RichTextBoxFinds findOptions()
+        {
+            RichTextBoxFinds op = RichTextBoxFinds.None;
+            if (chkCase.Checked)
+            {
+                op = RichTextBoxFinds.MatchCase;
+            }
+            if (chkWholeWords.Checked)
+            {
+                op |= RichTextBoxFinds.WholeWord;
+            }
+            return op;
         }
 
         /// <summary>

@@ -125,7 +125,6 @@ namespace Tests
         {
             Workspace.Enter();
             WritingEditor editor = Workspace.NewWritingEditor();
-            TabControl tabs = Workspace.Get<TabControl>(editor, "tabWriting");
             Workspace.Page(editor, 0).Text = "one two\nthree";
             Workspace.Menu(editor, "AddPageToolStripMenuItem");
             Workspace.Page(editor, 1).Text = "four five";
