@@ -425,7 +425,7 @@ namespace Writing_Ghost_v2
             int tabIndex = 0;
             int countPage = 0;
             tabIndex = tabWriting.SelectedIndex;
-            RichTextBox currBox = (RichTextBox)listOfTabPages[tabIndex].Box;
+            RichTextBox currBox = listOfTabPages[tabIndex].Box;
             diaOpenFile.CustomPlaces.Clear();
             Guid DownloadFolder = new Guid("FDD39AD0-238F-46AF-ADB4-6C85480369C7"); // Downloads folder
             FileDialogCustomPlace Place = new FileDialogCustomPlace(DownloadFolder);
@@ -831,7 +831,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
             if (Version.PortableVersion)
             {
                 this.Size = new Size(660, 752);
@@ -873,7 +873,7 @@ namespace Writing_Ghost_v2
                 int ip1 = 0;
                 RichTextBox currRTF;
                 ip1 = tabWriting.SelectedIndex;
-                currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+                currRTF = listOfTabPages[ip1].Box;
 
                 string s1 = "", t1 = "";
                 if (panFindReplace.Visible)
@@ -1065,7 +1065,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
 
             if (txtReplace.Text != "" && String.Compare(txtFind.Text, currRTF.SelectedText, !chkCase.Checked) == 0)
             {
@@ -1195,7 +1195,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
             currRTF.Cut();
         }
 
@@ -1209,7 +1209,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
             if (Version.PortableVersion)
             {
                 this.Size = new Size(660, 752);
@@ -1285,7 +1285,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
 
             if (errors.Count > 0)
             {
@@ -1324,7 +1324,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
             if (txtReplaceSpell.Text != "")
             {
                 replaceAll(currRTF, txtCheckSpell.Text, txtReplaceSpell.Text, RichTextBoxFinds.MatchCase);
@@ -1344,7 +1344,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
             if (txtReplaceSpell.Text != "" && txtCheckSpell.Text == currRTF.SelectedText)
             {
                 currRTF.SelectedText = txtReplaceSpell.Text;
@@ -1374,7 +1374,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
             currRTF.Copy();
         }
 
@@ -1388,7 +1388,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
             currRTF.Paste();
         }
 
@@ -1480,7 +1480,7 @@ namespace Writing_Ghost_v2
             int ip1 = 0;
             RichTextBox currRTF;
             ip1 = tabWriting.SelectedIndex;
-            currRTF = (RichTextBox)listOfTabPages[ip1].Box;
+            currRTF = listOfTabPages[ip1].Box;
             if (Version.PortableVersion)
             {
                 this.Size = new Size(660, 752);
@@ -1832,7 +1832,7 @@ namespace Writing_Ghost_v2
             {
                 for (int i = 0; i < listOfTabPages.Count; i++)
                 {
-                    currRTF = (RichTextBox)listOfTabPages[i].Box;
+                    currRTF = listOfTabPages[i].Box;
                     allWordCount = currRTF.Text;
                     char[] delimiters = new char[] { ' ', '\n' };
                     string[] words = allWordCount.Split(delimiters,StringSplitOptions.RemoveEmptyEntries);
