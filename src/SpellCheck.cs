@@ -64,7 +64,7 @@ namespace Writing_Ghost_v2
             {
                 var lstLines = mText.Split('\n');
                 var lstWordsToCheck = new List<string>();
-                var lstUnknownWords = new List<string>();
+                var lstKnownWords = new List<string>();
 
                 //loop through every line
                 lstSpellingErrors.Clear();
@@ -148,18 +148,18 @@ namespace Writing_Ghost_v2
                     _StartNode.AddNode(t.ToLower(), 0);
                 }
 
-                int intTimesNotFound = 0;
+                int intTimesFound = 0;
                 bool stop = true;
 
                 foreach (var word in lstWordsToCheck)
                 {
                     bool wordFound = false;
-                    var stuff = word.ToCharArray();
+                    var chars = word.ToCharArray();
                     string output = "";
 
                     // Only ASCII letters are kept, so "don't" is looked up as "dont" and accented
                     // letters are dropped.
-                    foreach (var l in stuff)
+                    foreach (var l in chars)
                     {
                         if ((l >= 'a' && l <= 'z') || (l >= 'A' && l <= 'Z'))
                         {
@@ -169,15 +169,15 @@ namespace Writing_Ghost_v2
 
                     // Words already found are cached here, so a repeated word skips the tree
                     // lookup.
-                    if (lstUnknownWords.Contains(output.ToLower()) && stop != false)
+                    if (lstKnownWords.Contains(output.ToLower()) && stop != false)
                     {
                         wordFound = true;
                     }
                     else if (_StartNode.ContainsWord(output.ToLower(), 0))
                     {
-                        lstUnknownWords.Add(output.ToLower());
+                        lstKnownWords.Add(output.ToLower());
                         wordFound = true;
-                        intTimesNotFound++;
+                        intTimesFound++;
                     }
 
                     if (wordFound == false)
