@@ -132,8 +132,6 @@ namespace Writing_Ghost_v2
             listOfKeyWords.Add("EventArgs");
             listOfKeyWords.Add("Color");
 
-            int selectedTab = tabWriting.SelectedIndex;
-
             listOfKeyWords.Add("Point");
             listOfKeyWords.Add("Vector2");
             listOfKeyWords.Add("Vector3");
@@ -392,9 +390,9 @@ namespace Writing_Ghost_v2
         private void StringChecking()
         {
             RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
-            char[] combChars = { '"', '\'' };
+            char[] quoteChars = { '"', '\'' };
 
-            foreach (char ch in combChars)
+            foreach (char ch in quoteChars)
             {
                 int stringLength = 0;
 
@@ -405,7 +403,7 @@ namespace Writing_Ghost_v2
                     {
                         int sIndex = rtf1.Text.IndexOf(ch, stringLength);
                         int eIndex = rtf1.Text.IndexOf(ch, sIndex + 1);
-                        bool keyWordFound = false;
+                        bool stringFound = false;
 
                         // A quote at index 0 or with no closing partner ends the scan for this
                         // quote character.
@@ -449,11 +447,11 @@ namespace Writing_Ghost_v2
                                     if (rtf1.Text.Substring(eIndex - 2, 1) != "\\")
                                     {
                                         eIndex = rtf1.Text.IndexOf(ch, eIndex + 1);
-                                        keyWordFound = true;
+                                        stringFound = true;
                                     }
                                     else
                                     {
-                                        keyWordFound = true;
+                                        stringFound = true;
                                     }
                                 }
                                 else if (rtf1.Text.Substring(eIndex, 1) == "\"")
@@ -461,17 +459,17 @@ namespace Writing_Ghost_v2
                                     if (rtf1.Text.Substring(eIndex - 2, 1) != "\\")
                                     {
                                         eIndex = rtf1.Text.IndexOf(ch, eIndex + 1);
-                                        keyWordFound = true;
+                                        stringFound = true;
                                     }
                                     else
                                     {
-                                        keyWordFound = true;
+                                        stringFound = true;
                                     }
                                 }
                             }
                             else
                             {
-                                keyWordFound = true;
+                                stringFound = true;
                             }
                         }
                         else
@@ -494,7 +492,7 @@ namespace Writing_Ghost_v2
                             rtf1.Select(sIndex, endLength);
                             rtf1.SelectionColor = Color.Brown;
                         }
-                        else if (keyWordFound)
+                        else if (stringFound)
                         {
                             rtf1.Select(sIndex, 1);
                             // If the opening quote is already green it sits inside a comment, so
@@ -526,8 +524,8 @@ namespace Writing_Ghost_v2
             string line = "";
             string error = "";     // Variable for storing any error messages
             int brackets = 0;      // Stores number of open/close brackets
-            int bracketHash = 0;   // Stores number of open/close curly brackets
-            int carrotBrackets = 0;// Stores number of open/close carrot brackets
+            int curlyBrackets = 0; // Stores number of open/close curly brackets
+            int angleBrackets = 0; // Stores number of open/close angle brackets
             int LineNumber = 1;      // Stores number of the line that the error is on
 
             string currentText = listOfTabPages[tabWriting.SelectedIndex].Box.Text;
@@ -578,10 +576,10 @@ namespace Writing_Ghost_v2
 
                     #region Brackets
                     case '{':
-                        bracketHash++;
+                        curlyBrackets++;
                         break;
                     case '}':
-                        bracketHash--;
+                        curlyBrackets--;
                         break;
                     case '(':
                         brackets++;
@@ -589,12 +587,12 @@ namespace Writing_Ghost_v2
                     case ')':
                         brackets--;
                         break;
-                    // '<' and '>' are counted, but carrotBrackets is never reported.
+                    // '<' and '>' are counted, but angleBrackets is never reported.
                     case '<':
-                        carrotBrackets++;
+                        angleBrackets++;
                         break;
                     case '>':
-                        carrotBrackets--;
+                        angleBrackets--;
                         break;
                     case '=':
                         break;
@@ -621,41 +619,41 @@ namespace Writing_Ghost_v2
                 errors.Add(error);
             }
 
-            if (bracketHash > 0)
+            if (curlyBrackets > 0)
             {
                 error = "Error: Line " + LineNumber.ToString() + "\t";
                 error += "Expecting '}' - missing brackets";
                 errors.Add(error);
-                bracketHash = 0;
+                curlyBrackets = 0;
             }
-            else if (bracketHash < 0)
+            else if (curlyBrackets < 0)
             {
                 error = "Error: Line " + LineNumber.ToString() + "\t";
                 error += "Expecting '{' - missing brackets";
                 errors.Add(error);
-                bracketHash = 0;
+                curlyBrackets = 0;
             }
 
             error = "";
             LineNumber = 0;
             // Compares every pair in listOfVariables by name; the messages built here are never
             // added to errors.
-            foreach (Variables Object in listOfVariables)
+            foreach (Variables variable in listOfVariables)
             {
-                foreach (Variables item in listOfVariables)
+                foreach (Variables other in listOfVariables)
                 {
-                    if (Object != item)
+                    if (variable != other)
                     {
-                        if (Object.Name == item.Name)
+                        if (variable.Name == other.Name)
                         {
-                            if (Object.Type == item.Type)
+                            if (variable.Type == other.Type)
                             {
-                                error = "Variable named '" + Object.Name + "' has already been initalised of this type";
+                                error = "Variable named '" + variable.Name + "' has already been initalised of this type";
 
                             }
                             else
                             {
-                                error = "Variable name '" + Object.Name + "' has already been initalised of another type";
+                                error = "Variable name '" + variable.Name + "' has already been initalised of another type";
                             }
                         }
                     }
@@ -875,10 +873,10 @@ namespace Writing_Ghost_v2
 
         private void forLoopToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            RichTextBox currentText;
+            RichTextBox currentBox;
             int selectPage = 0;
             selectPage = tabWriting.SelectedIndex;
-            currentText = listOfTabPages[selectPage].Box;
+            currentBox = listOfTabPages[selectPage].Box;
 
             Snippet frmForLoop = new Snippet(listOfTabPages[selectPage].CodeMode, SnippetType.ForLoop);
 
@@ -890,7 +888,7 @@ namespace Writing_Ghost_v2
             }
             // Appends to the end of the box rather than at the caret; a cancelled dialog appends
             // an empty string.
-            currentText.Text += ForLoopCode;
+            currentBox.Text += ForLoopCode;
         }
 
         private void writingGhostEditorToolStripMenuItem_Click(object sender, EventArgs e)
@@ -964,10 +962,10 @@ namespace Writing_Ghost_v2
         {
             string filePath = "";
             string fileName = "";
-            int selectedPage2 = 0;
-            selectedPage2 = tabWriting.SelectedIndex;
-            TabPages tabPage = listOfTabPages[selectedPage2];
-            TabPage currentPage = tabWriting.TabPages[selectedPage2];
+            int selectedPage = 0;
+            selectedPage = tabWriting.SelectedIndex;
+            TabPages tabPage = listOfTabPages[selectedPage];
+            TabPage currentPage = tabWriting.TabPages[selectedPage];
             RichTextBox currentBox = tabPage.Box;
 
             fileName = tabPage.FileName;
@@ -1069,16 +1067,16 @@ namespace Writing_Ghost_v2
         /// </summary>
         private void createToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            int selectedPage2 = 0;
+            int selectedPage = 0;
             int revisionCount = 0;
             string fileName = "";
             string revisionPath = "";
-            selectedPage2 = tabWriting.SelectedIndex;
-            TabPage currentPage = tabWriting.TabPages[selectedPage2];
+            selectedPage = tabWriting.SelectedIndex;
+            TabPage currentPage = tabWriting.TabPages[selectedPage];
             FileInfo fileInfo;
-            RichTextBox currentBox = listOfTabPages[selectedPage2].Box;
+            RichTextBox currentBox = listOfTabPages[selectedPage].Box;
 
-            fileName = listOfTabPages[selectedPage2].FileName;
+            fileName = listOfTabPages[selectedPage].FileName;
 
             if (fileName != "")
             {
@@ -1101,10 +1099,10 @@ namespace Writing_Ghost_v2
                 writer.Write(currentBox.Text);
                 writer.Close();
 
-                ToolStrip2 item2 = new ToolStrip2(fileInfo.Name + " - Revision" + revisionCount.ToString(), revisionPath + @"/revision" + revisionCount.ToString() + fileInfo.Extension);
-                item2.Click += new EventHandler(item2_Click);
-                restoreRevisionToolStripMenuItem.DropDownItems.Add(item2);
-                listOfMenus.Add(item2);
+                ToolStrip2 revisionItem = new ToolStrip2(fileInfo.Name + " - Revision" + revisionCount.ToString(), revisionPath + @"/revision" + revisionCount.ToString() + fileInfo.Extension);
+                revisionItem.Click += new EventHandler(revisionItem_Click);
+                restoreRevisionToolStripMenuItem.DropDownItems.Add(revisionItem);
+                listOfMenus.Add(revisionItem);
             }
             else
             {
@@ -1116,7 +1114,7 @@ namespace Writing_Ghost_v2
         /// Restores a revision's text into the currently selected tab, which may not be the tab the
         /// revision came from.
         /// </summary>
-        private void item2_Click(object sender, EventArgs e)
+        private void revisionItem_Click(object sender, EventArgs e)
         {
             ToolStrip2 file = (ToolStrip2)sender;
             int selectPage = 0;
