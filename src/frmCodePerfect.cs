@@ -163,10 +163,10 @@ namespace Writing_Ghost_v2
         /// </summary>
         private void updateKeyWords()
         {
-            RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
-            rtf1.SelectAll();
-            rtf1.SelectionColor = Color.Black;
-            rtf1.SelectionStart = rtf1.Text.Length;
+            RichTextBox box = listOfTabPages[tabWriting.SelectedIndex].Box;
+            box.SelectAll();
+            box.SelectionColor = Color.Black;
+            box.SelectionStart = box.Text.Length;
 
             testTicks = Environment.TickCount;
 
@@ -188,8 +188,8 @@ namespace Writing_Ghost_v2
         /// </summary>
         private void Keywords()
         {
-            RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
-            char[] text = rtf1.Text.ToCharArray();
+            RichTextBox box = listOfTabPages[tabWriting.SelectedIndex].Box;
+            char[] text = box.Text.ToCharArray();
             List<ColorCoding> listOfCoding = new List<ColorCoding>();
 
             testTicks2 = Environment.TickCount;
@@ -198,17 +198,17 @@ namespace Writing_Ghost_v2
 
             foreach (string keyWord in listOfKeyWords)
             {
-                if (rtf1.Text.Contains(keyWord))
+                if (box.Text.Contains(keyWord))
                 {
                     // SelectionColor here reflects whatever selection is current, which
                     // updateKeyWords has left as the caret at the end of the text after blackening
                     // everything.
-                    if (rtf1.SelectionColor != Color.Blue)
+                    if (box.SelectionColor != Color.Blue)
                     {
-                        for (int i = 0; i < rtf1.Text.Length; i++)
+                        for (int i = 0; i < box.Text.Length; i++)
                         {
 
-                            int sIndex = rtf1.Text.IndexOf(keyWord, i);
+                            int sIndex = box.Text.IndexOf(keyWord, i);
                             int sLength = keyWord.Length;
 
                             if (sIndex == -1)
@@ -233,7 +233,7 @@ namespace Writing_Ghost_v2
                                     // of the text, the following-character test is skipped and the
                                     // match is accepted.
                                     if (sIndex + sLength + 1 <
-                                      rtf1.Text.Length)
+                                      box.Text.Length)
                                     {
 
                                         if ((text[sIndex + sLength] < 'a' ||
@@ -280,29 +280,29 @@ namespace Writing_Ghost_v2
             {
                 int tempStart = code.Start;
                 int tempLength = code.Length;
-                rtf1.Select(tempStart, tempLength);
-                rtf1.SelectionColor = Color.Blue;
+                box.Select(tempStart, tempLength);
+                box.SelectionColor = Color.Blue;
             }
 
             // The caret is parked at the end with black selected so typing after colouring does
             // not continue in blue.
-            rtf1.Select(rtf1.Text.Length, 0);
-            rtf1.SelectionColor = Color.Black;
+            box.Select(box.Text.Length, 0);
+            box.SelectionColor = Color.Black;
         }
 
         private void Comments()
         {
-            RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
+            RichTextBox box = listOfTabPages[tabWriting.SelectedIndex].Box;
             int currentLength = 0;
 
-            foreach (string lineOfText in rtf1.Lines)
+            foreach (string lineOfText in box.Lines)
             {
                 if (lineOfText.Contains("//"))
                 {
                     // comStart is found in the whole text from the start of the current line,
                     // while commentLength comes from the line alone; both assume each line in
-                    // rtf1.Lines is followed by exactly one character in Text.
-                    int comStart = rtf1.Text.IndexOf("//", currentLength);
+                    // box.Lines is followed by exactly one character in Text.
+                    int comStart = box.Text.IndexOf("//", currentLength);
                     int commentStart = lineOfText.IndexOf("//");
                     int commentLength = lineOfText.Length - commentStart;
 
@@ -312,14 +312,14 @@ namespace Writing_Ghost_v2
                         // comes before the "//", so "//" inside a string literal stays uncoloured.
                         if (lineOfText.Substring(0, commentStart).Count(q => q == '"') % 2 == 0)
                         {
-                            rtf1.Select(comStart, commentLength);
-                            rtf1.SelectionColor = Color.Green;
+                            box.Select(comStart, commentLength);
+                            box.SelectionColor = Color.Green;
                         }
                     }
                     else
                     {
-                        rtf1.Select(comStart, commentLength);
-                        rtf1.SelectionColor = Color.Green;
+                        box.Select(comStart, commentLength);
+                        box.SelectionColor = Color.Green;
                     }
                 }
 
@@ -332,15 +332,15 @@ namespace Writing_Ghost_v2
                 int multiLineLength = 0;
                 string tag1 = "/*";
                 string tag2 = "*/";
-                if (rtf1.Text.Contains(tag1))
+                if (box.Text.Contains(tag1))
                 {
-                    if (rtf1.Text.Contains(tag2))
+                    if (box.Text.Contains(tag2))
                     {
                         {
-                            while (multiLineLength < rtf1.Text.Length)
+                            while (multiLineLength < box.Text.Length)
                             {
-                                int multiLineStart = rtf1.Text.IndexOf(tag1, multiLineLength);
-                                int multiLineEnd = rtf1.Text.IndexOf(tag2, multiLineStart + 1);
+                                int multiLineStart = box.Text.IndexOf(tag1, multiLineLength);
+                                int multiLineEnd = box.Text.IndexOf(tag2, multiLineStart + 1);
                                 int multiLineTotalLength = multiLineEnd - multiLineStart + 2;
 
                                 if (multiLineStart == -1)
@@ -360,19 +360,19 @@ namespace Writing_Ghost_v2
                                     // An opener directly preceded or followed by a quote character
                                     // is treated as part of a string or character literal and is
                                     // not coloured.
-                                    if (rtf1.Text.Substring(multiLineStart - 1, 1) != "\"" &&
-                                            rtf1.Text.Substring(multiLineStart + 1, 1) != "\"" &&
-                                            rtf1.Text.Substring(multiLineStart - 1, 1) != "'" &&
-                                            rtf1.Text.Substring(multiLineStart + 1, 1) != "'")
+                                    if (box.Text.Substring(multiLineStart - 1, 1) != "\"" &&
+                                            box.Text.Substring(multiLineStart + 1, 1) != "\"" &&
+                                            box.Text.Substring(multiLineStart - 1, 1) != "'" &&
+                                            box.Text.Substring(multiLineStart + 1, 1) != "'")
                                     {
-                                        rtf1.Select(multiLineStart, multiLineTotalLength);
-                                        rtf1.SelectionColor = Color.Green;
+                                        box.Select(multiLineStart, multiLineTotalLength);
+                                        box.SelectionColor = Color.Green;
                                     }
                                 }
                                 else
                                 {
-                                    rtf1.Select(multiLineStart, multiLineTotalLength);
-                                    rtf1.SelectionColor = Color.Green;
+                                    box.Select(multiLineStart, multiLineTotalLength);
+                                    box.SelectionColor = Color.Green;
                                 }
 
                                 multiLineLength = multiLineEnd + 1;
@@ -389,20 +389,20 @@ namespace Writing_Ghost_v2
         /// </summary>
         private void StringChecking()
         {
-            RichTextBox rtf1 = listOfTabPages[tabWriting.SelectedIndex].Box;
+            RichTextBox box = listOfTabPages[tabWriting.SelectedIndex].Box;
             char[] quoteChars = { '"', '\'' };
 
             foreach (char ch in quoteChars)
             {
                 int stringLength = 0;
 
-                if (rtf1.Text.Contains(ch))
+                if (box.Text.Contains(ch))
                 {
 
-                    while (stringLength < rtf1.Text.Length)
+                    while (stringLength < box.Text.Length)
                     {
-                        int sIndex = rtf1.Text.IndexOf(ch, stringLength);
-                        int eIndex = rtf1.Text.IndexOf(ch, sIndex + 1);
+                        int sIndex = box.Text.IndexOf(ch, stringLength);
+                        int eIndex = box.Text.IndexOf(ch, sIndex + 1);
                         bool stringFound = false;
 
                         // A quote at index 0 or with no closing partner ends the scan for this
@@ -412,41 +412,41 @@ namespace Writing_Ghost_v2
                             // A double quote wrapped as a char literal ('"') is not treated as a
                             // string start; setting eIndex to sIndex advances the scan by one
                             // character.
-                            if (rtf1.Text.Substring(eIndex - 1, 1) == "'" && eIndex + 1 < rtf1.Text.Length && rtf1.Text.Substring(eIndex + 1, 1) == "'")
+                            if (box.Text.Substring(eIndex - 1, 1) == "'" && eIndex + 1 < box.Text.Length && box.Text.Substring(eIndex + 1, 1) == "'")
                             {
                                 if (ch == '"')
                                 {
                                     eIndex = sIndex;
                                 }
                             }
-                            else if (rtf1.Text.Substring(sIndex - 1, 1) == "'" && rtf1.Text.Substring(sIndex + 1, 1) == "'")
+                            else if (box.Text.Substring(sIndex - 1, 1) == "'" && box.Text.Substring(sIndex + 1, 1) == "'")
                             {
                                 if (ch == '"')
                                 {
                                     eIndex = sIndex;
                                 }
                             }
-                            else if (rtf1.Text.Substring(eIndex - 1, 1) == "\"" && eIndex + 1 < rtf1.Text.Length && rtf1.Text.Substring(eIndex + 1, 1) == "\"")
+                            else if (box.Text.Substring(eIndex - 1, 1) == "\"" && eIndex + 1 < box.Text.Length && box.Text.Substring(eIndex + 1, 1) == "\"")
                             {
                                 if (ch == '\'')
                                 {
                                     eIndex = sIndex;
                                 }
                             }
-                            else if (rtf1.Text.Substring(sIndex - 1, 1) == "\"" && rtf1.Text.Substring(sIndex + 1, 1) == "\"")
+                            else if (box.Text.Substring(sIndex - 1, 1) == "\"" && box.Text.Substring(sIndex + 1, 1) == "\"")
                             {
                                 if (ch == '\'')
                                 {
                                     eIndex = sIndex;
                                 }
                             }
-                            else if (rtf1.Text.Substring(eIndex - 1, 1) == "\\")
+                            else if (box.Text.Substring(eIndex - 1, 1) == "\\")
                             {
-                                if (rtf1.Text.Substring(eIndex, 1) == "'")
+                                if (box.Text.Substring(eIndex, 1) == "'")
                                 {
-                                    if (rtf1.Text.Substring(eIndex - 2, 1) != "\\")
+                                    if (box.Text.Substring(eIndex - 2, 1) != "\\")
                                     {
-                                        eIndex = rtf1.Text.IndexOf(ch, eIndex + 1);
+                                        eIndex = box.Text.IndexOf(ch, eIndex + 1);
                                         stringFound = true;
                                     }
                                     else
@@ -454,11 +454,11 @@ namespace Writing_Ghost_v2
                                         stringFound = true;
                                     }
                                 }
-                                else if (rtf1.Text.Substring(eIndex, 1) == "\"")
+                                else if (box.Text.Substring(eIndex, 1) == "\"")
                                 {
-                                    if (rtf1.Text.Substring(eIndex - 2, 1) != "\\")
+                                    if (box.Text.Substring(eIndex - 2, 1) != "\\")
                                     {
-                                        eIndex = rtf1.Text.IndexOf(ch, eIndex + 1);
+                                        eIndex = box.Text.IndexOf(ch, eIndex + 1);
                                         stringFound = true;
                                     }
                                     else
@@ -484,23 +484,23 @@ namespace Writing_Ghost_v2
                             break;
                         }
 
-                        string testword = rtf1.Text.Substring(sIndex, endLength);
+                        string testword = box.Text.Substring(sIndex, endLength);
                         // A literal "//" is coloured brown even though Comments may have turned it
                         // green.
                         if (testword == "\"//\"")
                         {
-                            rtf1.Select(sIndex, endLength);
-                            rtf1.SelectionColor = Color.Brown;
+                            box.Select(sIndex, endLength);
+                            box.SelectionColor = Color.Brown;
                         }
                         else if (stringFound)
                         {
-                            rtf1.Select(sIndex, 1);
+                            box.Select(sIndex, 1);
                             // If the opening quote is already green it sits inside a comment, so
                             // the span is left alone and the scan resumes just after that quote.
-                            if (rtf1.SelectionColor != Color.Green)
+                            if (box.SelectionColor != Color.Green)
                             {
-                                rtf1.Select(sIndex, endLength);
-                                rtf1.SelectionColor = Color.Brown;
+                                box.Select(sIndex, endLength);
+                                box.SelectionColor = Color.Brown;
                             }
                             else
                             {
