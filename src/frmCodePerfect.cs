@@ -1205,9 +1205,9 @@ namespace Writing_Ghost_v2
             // btnCheck
             // 
             this.btnCheck.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            this.btnCheck.Location = new Point(0x227, 0x34);
+            this.btnCheck.Location = new Point(551, 52);
             this.btnCheck.Name = "btnCheck";
-            this.btnCheck.Size = new Size(0x51, 30);
+            this.btnCheck.Size = new Size(81, 30);
             this.btnCheck.TabIndex = 1;
             this.btnCheck.Text = "Check!!";
             this.btnCheck.UseVisualStyleBackColor = true;
@@ -1218,7 +1218,7 @@ namespace Writing_Ghost_v2
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.fileToolStripMenuItem, this.editToolStripMenuItem, this.codingToolStripMenuItem, this.toolsToolStripMenuItem, this.helpToolStripMenuItem });
             this.menuStrip1.Location = new Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
-            this.menuStrip1.Size = new Size(0x414, 0x18);
+            this.menuStrip1.Size = new Size(1044, 24);
             this.menuStrip1.TabIndex = 5;
             this.menuStrip1.Text = "menuStrip1";
             // 
@@ -1226,63 +1226,63 @@ namespace Writing_Ghost_v2
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.newCodeFileCtrlNToolStripMenuItem, this.openToolStripMenuItem, this.saveToolStripMenuItem, this.saveAllToolStripMenuItem, this.saveProjectToolStripMenuItem, this.changeEditorToolStripMenuItem, this.projectPropertiesToolStripMenuItem, this.toolStripSeparator1, this.exitToolStripMenuItem });
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
-            this.fileToolStripMenuItem.Size = new Size(0x25, 20);
+            this.fileToolStripMenuItem.Size = new Size(37, 20);
             this.fileToolStripMenuItem.Text = "File";
             // 
             // newCodeFileCtrlNToolStripMenuItem
             // 
             this.newCodeFileCtrlNToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.cToolStripMenuItem1, this.cCToolStripMenuItem1, this.hTMLCSSJSPHPToolStripMenuItem });
             this.newCodeFileCtrlNToolStripMenuItem.Name = "newCodeFileCtrlNToolStripMenuItem";
-            this.newCodeFileCtrlNToolStripMenuItem.Size = new Size(0xd3, 0x16);
+            this.newCodeFileCtrlNToolStripMenuItem.Size = new Size(211, 22);
             this.newCodeFileCtrlNToolStripMenuItem.Text = "New Code File - (Ctrl + N)";
             this.newCodeFileCtrlNToolStripMenuItem.Click += new EventHandler(this.newCodeFileCtrlNToolStripMenuItem_Click);
             // 
             // cToolStripMenuItem1
             // 
             this.cToolStripMenuItem1.Name = "cToolStripMenuItem1";
-            this.cToolStripMenuItem1.Size = new Size(175, 0x16);
+            this.cToolStripMenuItem1.Size = new Size(175, 22);
             this.cToolStripMenuItem1.Text = "C#";
             this.cToolStripMenuItem1.Click += new EventHandler(this.cToolStripMenuItem1_Click);
             // 
             // cCToolStripMenuItem1
             // 
             this.cCToolStripMenuItem1.Name = "cCToolStripMenuItem1";
-            this.cCToolStripMenuItem1.Size = new Size(175, 0x16);
+            this.cCToolStripMenuItem1.Size = new Size(175, 22);
             this.cCToolStripMenuItem1.Text = "C/C++";
             this.cCToolStripMenuItem1.Click += new EventHandler(this.cCToolStripMenuItem1_Click);
             // 
             // hTMLCSSJSPHPToolStripMenuItem
             // 
             this.hTMLCSSJSPHPToolStripMenuItem.Name = "hTMLCSSJSPHPToolStripMenuItem";
-            this.hTMLCSSJSPHPToolStripMenuItem.Size = new Size(175, 0x16);
+            this.hTMLCSSJSPHPToolStripMenuItem.Size = new Size(175, 22);
             this.hTMLCSSJSPHPToolStripMenuItem.Text = "HTML/CSS/JS/PHP";
             this.hTMLCSSJSPHPToolStripMenuItem.Click += new EventHandler(this.hTMLCSSJSPHPToolStripMenuItem_Click);
             // 
             // openToolStripMenuItem
             // 
             this.openToolStripMenuItem.Name = "openToolStripMenuItem";
-            this.openToolStripMenuItem.Size = new Size(0xd3, 0x16);
+            this.openToolStripMenuItem.Size = new Size(211, 22);
             this.openToolStripMenuItem.Text = "Open - (Ctrl + O)";
             this.openToolStripMenuItem.Click += new EventHandler(this.openToolStripMenuItem_Click);
             // 
             // saveToolStripMenuItem
             // 
             this.saveToolStripMenuItem.Name = "saveToolStripMenuItem";
-            this.saveToolStripMenuItem.Size = new Size(0xd3, 0x16);
+            this.saveToolStripMenuItem.Size = new Size(211, 22);
             this.saveToolStripMenuItem.Text = "Save - (Ctrl + S)";
             this.saveToolStripMenuItem.Click += new EventHandler(this.saveToolStripMenuItem_Click);
             // 
             // saveAllToolStripMenuItem
             // 
             this.saveAllToolStripMenuItem.Name = "saveAllToolStripMenuItem";
-            this.saveAllToolStripMenuItem.Size = new Size(0xd3, 0x16);
+            this.saveAllToolStripMenuItem.Size = new Size(211, 22);
             this.saveAllToolStripMenuItem.Text = "Save All";
             this.saveAllToolStripMenuItem.Click += new EventHandler(this.saveAllToolStripMenuItem_Click);
             // 
             // saveProjectToolStripMenuItem
             // 
             this.saveProjectToolStripMenuItem.Name = "saveProjectToolStripMenuItem";
-            this.saveProjectToolStripMenuItem.Size = new Size(0xd3, 0x16);
+            this.saveProjectToolStripMenuItem.Size = new Size(211, 22);
             this.saveProjectToolStripMenuItem.Text = "Save Project";
             this.saveProjectToolStripMenuItem.Click += new EventHandler(this.saveProjectToolStripMenuItem_Click);
             // 
@@ -1290,13 +1290,13 @@ namespace Writing_Ghost_v2
             // 
             this.changeEditorToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.writingGhostEditorToolStripMenuItem, this.codePerfectEditorToolStripMenuItem });
             this.changeEditorToolStripMenuItem.Name = "changeEditorToolStripMenuItem";
-            this.changeEditorToolStripMenuItem.Size = new Size(0xd3, 0x16);
+            this.changeEditorToolStripMenuItem.Size = new Size(211, 22);
             this.changeEditorToolStripMenuItem.Text = "Change Editor";
             // 
             // writingGhostEditorToolStripMenuItem
             // 
             this.writingGhostEditorToolStripMenuItem.Name = "writingGhostEditorToolStripMenuItem";
-            this.writingGhostEditorToolStripMenuItem.Size = new Size(0xb5, 0x16);
+            this.writingGhostEditorToolStripMenuItem.Size = new Size(181, 22);
             this.writingGhostEditorToolStripMenuItem.Text = "Writing Ghost editor";
             this.writingGhostEditorToolStripMenuItem.Click += new EventHandler(this.writingGhostEditorToolStripMenuItem_Click);
             // 
@@ -1304,111 +1304,111 @@ namespace Writing_Ghost_v2
             // 
             this.codePerfectEditorToolStripMenuItem.Enabled = false;
             this.codePerfectEditorToolStripMenuItem.Name = "codePerfectEditorToolStripMenuItem";
-            this.codePerfectEditorToolStripMenuItem.Size = new Size(0xb5, 0x16);
+            this.codePerfectEditorToolStripMenuItem.Size = new Size(181, 22);
             this.codePerfectEditorToolStripMenuItem.Text = "Code Perfect editor";
             // 
             // projectPropertiesToolStripMenuItem
             // 
             this.projectPropertiesToolStripMenuItem.Name = "projectPropertiesToolStripMenuItem";
-            this.projectPropertiesToolStripMenuItem.Size = new Size(0xd3, 0x16);
+            this.projectPropertiesToolStripMenuItem.Size = new Size(211, 22);
             this.projectPropertiesToolStripMenuItem.Text = "Project Properties";
             this.projectPropertiesToolStripMenuItem.Click += new EventHandler(this.projectPropertiesToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
-            this.toolStripSeparator1.Size = new Size(0xd0, 6);
+            this.toolStripSeparator1.Size = new Size(208, 6);
             // 
             // exitToolStripMenuItem
             // 
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
-            this.exitToolStripMenuItem.Size = new Size(0xd3, 0x16);
+            this.exitToolStripMenuItem.Size = new Size(211, 22);
             this.exitToolStripMenuItem.Text = "Back to Main - (Alt + F4)";
             this.exitToolStripMenuItem.Click += new EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // editToolStripMenuItem
             // 
             this.editToolStripMenuItem.Name = "editToolStripMenuItem";
-            this.editToolStripMenuItem.Size = new Size(0x27, 20);
+            this.editToolStripMenuItem.Size = new Size(39, 20);
             this.editToolStripMenuItem.Text = "Edit";
             // 
             // codingToolStripMenuItem
             // 
             this.codingToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.variableToolStripMenuItem, this.conditionToolStripMenuItem, this.loopsToolStripMenuItem });
             this.codingToolStripMenuItem.Name = "codingToolStripMenuItem";
-            this.codingToolStripMenuItem.Size = new Size(0x30, 20);
+            this.codingToolStripMenuItem.Size = new Size(48, 20);
             this.codingToolStripMenuItem.Text = "Insert";
             // 
             // variableToolStripMenuItem
             // 
             this.variableToolStripMenuItem.Name = "variableToolStripMenuItem";
-            this.variableToolStripMenuItem.Size = new Size(0x7f, 22);
+            this.variableToolStripMenuItem.Size = new Size(127, 22);
             this.variableToolStripMenuItem.Text = "Variable";
             // 
             // conditionToolStripMenuItem
             // 
             this.conditionToolStripMenuItem.Name = "conditionToolStripMenuItem";
-            this.conditionToolStripMenuItem.Size = new Size(0x7f, 22);
+            this.conditionToolStripMenuItem.Size = new Size(127, 22);
             this.conditionToolStripMenuItem.Text = "Condition";
             // 
             // loopsToolStripMenuItem
             // 
             this.loopsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.whileLoopToolStripMenuItem, this.forLoopToolStripMenuItem, this.foreachToolStripMenuItem });
             this.loopsToolStripMenuItem.Name = "loopsToolStripMenuItem";
-            this.loopsToolStripMenuItem.Size = new Size(0x7f, 22);
+            this.loopsToolStripMenuItem.Size = new Size(127, 22);
             this.loopsToolStripMenuItem.Text = "Loops";
             // 
             // whileLoopToolStripMenuItem
             // 
             this.whileLoopToolStripMenuItem.Name = "whileLoopToolStripMenuItem";
-            this.whileLoopToolStripMenuItem.Size = new Size(0x92, 0x16);
+            this.whileLoopToolStripMenuItem.Size = new Size(146, 22);
             this.whileLoopToolStripMenuItem.Text = "While Loop";
             // 
             // forLoopToolStripMenuItem
             // 
             this.forLoopToolStripMenuItem.Name = "forLoopToolStripMenuItem";
-            this.forLoopToolStripMenuItem.Size = new Size(0x92, 0x16);
+            this.forLoopToolStripMenuItem.Size = new Size(146, 22);
             this.forLoopToolStripMenuItem.Text = "For Loop";
             this.forLoopToolStripMenuItem.Click += new EventHandler(this.forLoopToolStripMenuItem_Click);
             // 
             // foreachToolStripMenuItem
             // 
             this.foreachToolStripMenuItem.Name = "foreachToolStripMenuItem";
-            this.foreachToolStripMenuItem.Size = new Size(0x92, 0x16);
+            this.foreachToolStripMenuItem.Size = new Size(146, 22);
             this.foreachToolStripMenuItem.Text = "Foreach Loop";
             // 
             // toolsToolStripMenuItem
             // 
             this.toolsToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.checkCodeToolStripMenuItem, this.changeLanguageToolStripMenuItem, this.createToolStripMenuItem, this.restoreRevisionToolStripMenuItem });
             this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
-            this.toolsToolStripMenuItem.Size = new Size(0x30, 20);
+            this.toolsToolStripMenuItem.Size = new Size(48, 20);
             this.toolsToolStripMenuItem.Text = "Tools";
             // 
             // checkCodeToolStripMenuItem
             // 
             this.checkCodeToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.checkErrorsToolStripMenuItem, this.checkColorcodingToolStripMenuItem, this.checkAllToolStripMenuItem });
             this.checkCodeToolStripMenuItem.Name = "checkCodeToolStripMenuItem";
-            this.checkCodeToolStripMenuItem.Size = new Size(170, 0x16);
+            this.checkCodeToolStripMenuItem.Size = new Size(170, 22);
             this.checkCodeToolStripMenuItem.Text = "Check Code";
             // 
             // checkErrorsToolStripMenuItem
             // 
             this.checkErrorsToolStripMenuItem.Name = "checkErrorsToolStripMenuItem";
-            this.checkErrorsToolStripMenuItem.Size = new Size(0xb5, 0x16);
+            this.checkErrorsToolStripMenuItem.Size = new Size(181, 22);
             this.checkErrorsToolStripMenuItem.Text = "Check Errors";
             this.checkErrorsToolStripMenuItem.Click += new EventHandler(this.checkErrorsToolStripMenuItem_Click);
             // 
             // checkColorcodingToolStripMenuItem
             // 
             this.checkColorcodingToolStripMenuItem.Name = "checkColorcodingToolStripMenuItem";
-            this.checkColorcodingToolStripMenuItem.Size = new Size(0xb5, 0x16);
+            this.checkColorcodingToolStripMenuItem.Size = new Size(181, 22);
             this.checkColorcodingToolStripMenuItem.Text = "Check Color-coding";
             this.checkColorcodingToolStripMenuItem.Click += new EventHandler(this.checkColorcodingToolStripMenuItem_Click);
             // 
             // checkAllToolStripMenuItem
             // 
             this.checkAllToolStripMenuItem.Name = "checkAllToolStripMenuItem";
-            this.checkAllToolStripMenuItem.Size = new Size(0xb5, 0x16);
+            this.checkAllToolStripMenuItem.Size = new Size(181, 22);
             this.checkAllToolStripMenuItem.Text = "Check All";
             this.checkAllToolStripMenuItem.Click += new EventHandler(this.checkAllToolStripMenuItem_Click);
             // 
@@ -1416,7 +1416,7 @@ namespace Writing_Ghost_v2
             // 
             this.changeLanguageToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.cToolStripMenuItem, this.cCToolStripMenuItem, this.hTToolStripMenuItem });
             this.changeLanguageToolStripMenuItem.Name = "changeLanguageToolStripMenuItem";
-            this.changeLanguageToolStripMenuItem.Size = new Size(170, 0x16);
+            this.changeLanguageToolStripMenuItem.Size = new Size(170, 22);
             this.changeLanguageToolStripMenuItem.Text = "Change Language";
             // 
             // cToolStripMenuItem
@@ -1424,28 +1424,28 @@ namespace Writing_Ghost_v2
             this.cToolStripMenuItem.Checked = true;
             this.cToolStripMenuItem.CheckState = CheckState.Checked;
             this.cToolStripMenuItem.Name = "cToolStripMenuItem";
-            this.cToolStripMenuItem.Size = new Size(175, 0x16);
+            this.cToolStripMenuItem.Size = new Size(175, 22);
             this.cToolStripMenuItem.Text = "C#";
             this.cToolStripMenuItem.Click += new EventHandler(this.cToolStripMenuItem_Click);
             // 
             // cCToolStripMenuItem
             // 
             this.cCToolStripMenuItem.Name = "cCToolStripMenuItem";
-            this.cCToolStripMenuItem.Size = new Size(175, 0x16);
+            this.cCToolStripMenuItem.Size = new Size(175, 22);
             this.cCToolStripMenuItem.Text = "C/C++";
             this.cCToolStripMenuItem.Click += new EventHandler(this.cCToolStripMenuItem_Click);
             // 
             // hTToolStripMenuItem
             // 
             this.hTToolStripMenuItem.Name = "hTToolStripMenuItem";
-            this.hTToolStripMenuItem.Size = new Size(175, 0x16);
+            this.hTToolStripMenuItem.Size = new Size(175, 22);
             this.hTToolStripMenuItem.Text = "HTML/CSS/JS/PHP";
             this.hTToolStripMenuItem.Click += new EventHandler(this.hTToolStripMenuItem_Click);
             // 
             // createToolStripMenuItem
             // 
             this.createToolStripMenuItem.Name = "createToolStripMenuItem";
-            this.createToolStripMenuItem.Size = new Size(170, 0x16);
+            this.createToolStripMenuItem.Size = new Size(170, 22);
             this.createToolStripMenuItem.Text = "Create Revision";
             this.createToolStripMenuItem.Click += new EventHandler(this.createToolStripMenuItem_Click);
             // 
@@ -1453,35 +1453,35 @@ namespace Writing_Ghost_v2
             // 
             this.helpToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.helpToolStripMenuItem1, this.aboutToolStripMenuItem });
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
-            this.helpToolStripMenuItem.Size = new Size(0x2c, 20);
+            this.helpToolStripMenuItem.Size = new Size(44, 20);
             this.helpToolStripMenuItem.Text = "Help";
             // 
             // helpToolStripMenuItem1
             // 
             this.helpToolStripMenuItem1.Name = "helpToolStripMenuItem1";
-            this.helpToolStripMenuItem1.Size = new Size(0x6b, 0x16);
+            this.helpToolStripMenuItem1.Size = new Size(107, 22);
             this.helpToolStripMenuItem1.Text = "Help";
             this.helpToolStripMenuItem1.Click += new EventHandler(this.helpToolStripMenuItem1_Click);
             // 
             // aboutToolStripMenuItem
             // 
             this.aboutToolStripMenuItem.Name = "aboutToolStripMenuItem";
-            this.aboutToolStripMenuItem.Size = new Size(0x6b, 0x16);
+            this.aboutToolStripMenuItem.Size = new Size(107, 22);
             this.aboutToolStripMenuItem.Text = "About";
             this.aboutToolStripMenuItem.Click += new EventHandler(this.aboutToolStripMenuItem_Click);
             // 
             // toolStrip1
             // 
-            this.toolStrip1.Location = new Point(0, 0x18);
+            this.toolStrip1.Location = new Point(0, 24);
             this.toolStrip1.Name = "toolStrip1";
-            this.toolStrip1.Size = new Size(0x414, 0x19);
+            this.toolStrip1.Size = new Size(1044, 25);
             this.toolStrip1.TabIndex = 6;
             this.toolStrip1.Text = "toolStrip1";
             // 
             // restoreRevisionToolStripMenuItem
             // 
             this.restoreRevisionToolStripMenuItem.Name = "restoreRevisionToolStripMenuItem";
-            this.restoreRevisionToolStripMenuItem.Size = new Size(170, 0x16);
+            this.restoreRevisionToolStripMenuItem.Size = new Size(170, 22);
             this.restoreRevisionToolStripMenuItem.Text = "Restore Revision";
             // 
             // frmCodePerfect
@@ -1489,7 +1489,7 @@ namespace Writing_Ghost_v2
             base.AutoScaleDimensions = new SizeF(6f, 13f);
             base.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.LightSteelBlue;
-            base.ClientSize = new Size(0x414, 0x2ca);
+            base.ClientSize = new Size(1044, 714);
             base.Controls.Add(this.toolStrip1);
             base.Controls.Add(this.btnCheck);
             base.Controls.Add(this.menuStrip1);
