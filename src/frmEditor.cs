@@ -156,7 +156,6 @@ namespace Writing_Ghost_v2
                         //Create tab
                         ip1 = tabWriting.TabPages.Count;
                         tabWriting.TabPages.Add("Page" + (ip1 + 1).ToString());
-                        TabPage temp = tabWriting.TabPages["page" + (ip1 + 1).ToString()];
                         tabWriting.SelectedIndex = ip1;
 
                         RichTextBox newBox = new RichTextBox();
@@ -375,8 +374,7 @@ namespace Writing_Ghost_v2
                         for (int ee = 0; ee < encrypt[i].Length; ee++)
                         {
                             strCheck++;
-                            int testInt = encrypt[i][ee];
-                            int buffInt = testInt;
+                            int buffInt = encrypt[i][ee];
                             for (int rep = 0; rep < methods[methodInUse].count; rep++)
                             {
                                 switch (methods[methodInUse].operators[rep])
@@ -494,7 +492,6 @@ namespace Writing_Ghost_v2
             //Create tab
             ip1 = tabWriting.TabPages.Count;
             tabWriting.TabPages.Add("Page" + (ip1 + 1).ToString());
-            TabPage temp = tabWriting.TabPages[ip1];
             tabWriting.SelectedIndex = ip1;
 
             RichTextBox newBox = new RichTextBox();
@@ -516,11 +513,11 @@ namespace Writing_Ghost_v2
             newBox.Parent = tabWriting.SelectedTab;
             newBox.Focus();
             mSavedRecent = false;
-            TabPages temp2 = new TabPages(mode, newBox.Name, newBox.Text, newBox);
-            temp2.FileName = fileName;
-            temp2.PageNum = listOfTabPages.Count;
-            listOfTabPages.Add(temp2);
-            listOfChapters[0].AddPage(temp2);
+            TabPages newPage = new TabPages(mode, newBox.Name, newBox.Text, newBox);
+            newPage.FileName = fileName;
+            newPage.PageNum = listOfTabPages.Count;
+            listOfTabPages.Add(newPage);
+            listOfChapters[0].AddPage(newPage);
 
             if (panChapterManager.Visible == true)
             {
@@ -544,7 +541,6 @@ namespace Writing_Ghost_v2
             int count = 0;
             ip1 = tabWriting.SelectedIndex + 1;
             tabWriting.TabPages.Insert(ip1, "Page" + (ip1 + 1).ToString());
-            TabPage temp = tabWriting.TabPages[ip1];
             count = tabWriting.TabPages.Count;
             tabWriting.SelectedIndex = ip1;
             for (int i = ip1; i < count; i++)
@@ -1164,10 +1160,10 @@ namespace Writing_Ghost_v2
         {
             if (e.Button == MouseButtons.Right)
             {
-                RichTextBox rtf12 = (RichTextBox)sender;
+                RichTextBox box = (RichTextBox)sender;
                 int x = 0, y = 0;
-                x = Cursor.Position.X - rtf12.Location.X;
-                y = Cursor.Position.Y - rtf12.Location.Y;
+                x = Cursor.Position.X - box.Location.X;
+                y = Cursor.Position.Y - box.Location.Y;
                 dropMenu.Show(x, y);
             }
         }
@@ -1176,10 +1172,10 @@ namespace Writing_Ghost_v2
         {
             if (e.Button == MouseButtons.Right)
             {
-                TabControl tabWriting12 = (TabControl)sender;
+                TabControl tabs = (TabControl)sender;
                 int x = 0, y = 0;
-                x = Cursor.Position.X - tabWriting12.Location.X;
-                y = Cursor.Position.Y - tabWriting12.Location.Y;
+                x = Cursor.Position.X - tabs.Location.X;
+                y = Cursor.Position.Y - tabs.Location.Y;
                 dropPageMenu.Show(x, y);
             }
         }
@@ -1520,23 +1516,23 @@ namespace Writing_Ghost_v2
             {
                 if (MessageBox.Show("Are you sure you want to delete this chapter?\nPages will be moved to uncategorized.", "Confirm Delete", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    List<TreeNode> temp = new List<TreeNode>();
-                    int pindX = 0;
+                    List<TreeNode> movedNodes = new List<TreeNode>();
+                    int movedCount = 0;
                     foreach (TreeNode tabNode in selectedNode.Nodes)
                     {
                         string tabIndS = tabNode.Tag.ToString();
                         prevTabBoxID = Int32.Parse(tabIndS);
-                        temp.Add(tabNode);
+                        movedNodes.Add(tabNode);
 
                         listOfChapters[index].RemovePage(listOfTabPages[prevTabBoxID]);
                         listOfTabPages[prevTabBoxID].Chapter = 0;
                         listOfChapters[0].AddPage(listOfTabPages[prevTabBoxID]);
 
-                        pindX++;
+                        movedCount++;
                     }
-                    for (int i = 0; i < pindX; i++)
+                    for (int i = 0; i < movedCount; i++)
                     {
-                        TreeNode n = temp[i];
+                        TreeNode n = movedNodes[i];
                         selectedNode.Nodes.Remove(n);
                         treeChapterList.Nodes[0].Nodes.Add(n);
                     }
