@@ -538,12 +538,12 @@ namespace Writing_Ghost_v2
             // In the newest format the decoded list holds two extra entries beyond the stated page
             // count, so the loop runs numOfPages + 2 times. Older formats get their count from the
             // decoder instead and add nothing.
-            int temp2 = 2;
+            int extraEntries = 2;
 
             if ((Version.VersionID == Versions.v11) || (Version.VersionID == Versions.v20))
             {
                 numOfPages = numOfPages2 - 1;
-                temp2 = 0;
+                extraEntries = 0;
             }
 
             int iterator = 0;
@@ -551,7 +551,7 @@ namespace Writing_Ghost_v2
             // chapter list that names a page at or beyond numOfPages cannot be stored.
             int[] chapLink = new int[numOfPages];
 
-            for (int i = 0; i < numOfPages + temp2; i++)
+            for (int i = 0; i < numOfPages + extraEntries; i++)
             {
                 bool isSpecial = false;
                 String temp = "";
@@ -600,12 +600,12 @@ namespace Writing_Ghost_v2
                                 listOfChapters.Add(newChapter);
 
                                 //Add button to chapters menu
-                                System.Windows.Forms.ToolStripMenuItem tempDrop = new ToolStripMenuItem(work);
-                                tempDrop.Click += new System.EventHandler(this.tempDrop_Click);
-                                // The Tag holds the chapter index that tempDrop_Click parses back
-                                // to jump to the chapter.
-                                tempDrop.Tag = chapternum;
-                                chaptersToolStripMenuItem.DropDownItems.Add(tempDrop);
+                                System.Windows.Forms.ToolStripMenuItem chapterItem = new ToolStripMenuItem(work);
+                                chapterItem.Click += new System.EventHandler(this.chapterItem_Click);
+                                // The Tag holds the chapter index that chapterItem_Click parses
+                                // back to jump to the chapter.
+                                chapterItem.Tag = chapternum;
+                                chaptersToolStripMenuItem.DropDownItems.Add(chapterItem);
 
                                 chapternum++;
                             }
@@ -614,12 +614,12 @@ namespace Writing_Ghost_v2
                                 work = chap;
                                 num = int.Parse(work);
                                 chapLink[num] = chapternum-1;
-                                System.Windows.Forms.ToolStripMenuItem tempDrop2 = (ToolStripMenuItem)chaptersToolStripMenuItem.DropDownItems[chapternum-1];
-                                // The submenu shows 1-based page numbers; tempItem2_Click
+                                System.Windows.Forms.ToolStripMenuItem chapterItem = (ToolStripMenuItem)chaptersToolStripMenuItem.DropDownItems[chapternum-1];
+                                // The submenu shows 1-based page numbers; pageItem_Click
                                 // subtracts 1 to select the tab.
                                 ToolStripMenuItem item = new ToolStripMenuItem((num + 1).ToString());
-                                item.Click += new System.EventHandler(this.tempItem2_Click);
-                                tempDrop2.DropDownItems.Add(item);
+                                item.Click += new System.EventHandler(this.pageItem_Click);
+                                chapterItem.DropDownItems.Add(item);
                             }        
                         }
                         isSpecial = true;
@@ -787,8 +787,7 @@ namespace Writing_Ghost_v2
         //  *********DECRYPTION METHODS*********
         private int twoone(string text, int ranEnc)
         {
-            string rawText = text;
-            string[] splitString = rawText.Split('#');
+            string[] splitString = text.Split('#');
             string tempDetext = "";
 
             int numOfPages2 = splitString.Length;
@@ -801,7 +800,7 @@ namespace Writing_Ghost_v2
                 {
                     int holdNum = int.Parse(number[j]);
                     int holdNum2 = 0;
-                    char holdChar = 'a'; ;
+                    char holdChar = 'a';
                     string holdChar2 = "";
                     // Each number undoes the chosen method's steps in reverse order, with every
                     // operator inverted (add is undone by subtraction, multiply by integer
@@ -845,14 +844,13 @@ namespace Writing_Ghost_v2
         private int twozero(string text, int ranEnc)
         {
             string tempDetext = "";
-            string rawText = text;
-            string[] number = rawText.Split('a');
+            string[] number = text.Split('a');
 
             for (int j = 0; j < number.Length - 1; j++)
             {
                 int holdNum = int.Parse(number[j]);
                 int holdNum2 = 0;
-                char holdChar = 'a'; ;
+                char holdChar = 'a';
                 string holdChar2 = "";
                 EncryptionMethod[] method = theEditor.Methods;
 
@@ -883,17 +881,13 @@ namespace Writing_Ghost_v2
                 tempDetext += holdChar2;
             }
 
-            string pURText = tempDetext;
-            string[] splitString = pURText.Split('#');
-            string holder2 = splitString[0];
-            int numOfPages2 = 0;
-            numOfPages2 = int.Parse(holder2);
+            string[] splitString = tempDetext.Split('#');
+            int numOfPages2 = int.Parse(splitString[0]);
 
             numOfPages2++;
             for (int pcount = 1; pcount < splitString.Length; pcount++)
             {
-                string pPageText = splitString[pcount];
-                pageList.Add(pPageText);
+                pageList.Add(splitString[pcount]);
             }
 
             return numOfPages2;
@@ -906,8 +900,7 @@ namespace Writing_Ghost_v2
         private int oneone(string text)
         {
             int numOfPages2 = 0;
-            string rawText = text;
-            string[] splitString = rawText.Split('a');
+            string[] splitString = text.Split('a');
             string tempDetext = "";
 
             for (int i = 0; i < splitString.Length - 1; i++)
@@ -921,16 +914,13 @@ namespace Writing_Ghost_v2
                 tempDetext += holdChar2;
             }
 
-            string pURText = tempDetext;
-            string[] splitString2 = pURText.Split('#');
-            string holder2 = splitString2[0];
-            numOfPages2 = int.Parse(holder2);
+            string[] splitString2 = tempDetext.Split('#');
+            numOfPages2 = int.Parse(splitString2[0]);
 
             numOfPages2++;
             for (int pcount = 1; pcount < splitString2.Length; pcount++)
             {
-                string pPageText = splitString2[pcount];
-                pageList.Add(pPageText);
+                pageList.Add(splitString2[pcount]);
             }
 
             return numOfPages2;
@@ -1212,20 +1202,16 @@ namespace Writing_Ghost_v2
             }
         }
 
-        private void tempItem2_Click(object sender, EventArgs e)
+        private void pageItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem tempMenu = (ToolStripMenuItem)sender;
-            String tempNum = tempMenu.Text;
-            int tempINum = int.Parse(tempNum) - 1;
-            tabWriting.SelectedIndex = tempINum;
+            ToolStripMenuItem pageItem = (ToolStripMenuItem)sender;
+            tabWriting.SelectedIndex = int.Parse(pageItem.Text) - 1;
         }
 
-        private void tempDrop_Click(object sender, EventArgs e)
+        private void chapterItem_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem tempDrop = (ToolStripMenuItem)sender;
-            string temptag = tempDrop.Tag.ToString();
-            int holdTag = int.Parse(temptag);
-            GotoChapter(holdTag);
+            ToolStripMenuItem chapterItem = (ToolStripMenuItem)sender;
+            GotoChapter(int.Parse(chapterItem.Tag.ToString()));
             this.chaptersToolStripMenuItem.HideDropDown();
         }   
     }
