@@ -278,9 +278,7 @@ namespace Writing_Ghost_v2
             // works on an unchanged text snapshot.
             foreach (ColorCoding code in listOfCoding)
             {
-                int tempStart = code.Start;
-                int tempLength = code.Length;
-                box.Select(tempStart, tempLength);
+                box.Select(code.Start, code.Length);
                 box.SelectionColor = Color.Blue;
             }
 

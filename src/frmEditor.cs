@@ -1265,10 +1265,8 @@ namespace Writing_Ghost_v2
         /// <param name="e">event</param>
         private void btnAddWord_Click(object sender, EventArgs e)
         {
-            string temp = txtCheckSpell.Text;
-            temp = temp.ToLower();
             StreamWriter sw = new StreamWriter("SpellChecker/customlist.txt", true);
-            sw.WriteLine(temp);
+            sw.WriteLine(txtCheckSpell.Text.ToLower());
             sw.Close();
             NextWord();
         }
@@ -1355,8 +1353,7 @@ namespace Writing_Ghost_v2
         /// <param name="e">event</param>
         private void txtCopyright_TextChanged(object sender, EventArgs e)
         {
-            string temp = "Used " + txtCopyright.Text.Length + "/60 characters";
-            lblCharRemaining.Text = temp;
+            lblCharRemaining.Text = "Used " + txtCopyright.Text.Length + "/60 characters";
         }
         #endregion
 
@@ -1520,8 +1517,7 @@ namespace Writing_Ghost_v2
                     int movedCount = 0;
                     foreach (TreeNode tabNode in selectedNode.Nodes)
                     {
-                        string tabIndS = tabNode.Tag.ToString();
-                        prevTabBoxID = Int32.Parse(tabIndS);
+                        prevTabBoxID = Int32.Parse(tabNode.Tag.ToString());
                         movedNodes.Add(tabNode);
 
                         listOfChapters[index].RemovePage(listOfTabPages[prevTabBoxID]);
@@ -1739,8 +1735,7 @@ namespace Writing_Ghost_v2
         protected void item_Click(object sender, EventArgs e)
         {
             ToolStripMenuItem item = (ToolStripMenuItem)sender;
-            string temp = item.Tag.ToString();
-            int newChapNum = Int32.Parse(temp);
+            int newChapNum = Int32.Parse(item.Tag.ToString());
             int currPage = tabWriting.SelectedIndex;
             prevNodeIndex = listOfTabPages[currPage].Chapter;
             listOfChapters[prevNodeIndex].RemovePage(listOfTabPages[currPage]);
@@ -1782,7 +1777,6 @@ namespace Writing_Ghost_v2
         protected void AddNewChapterRemote(string title)
         {
             int totChap = listOfChapters.Count;
-            string titleName = title + " (#" + totChap.ToString() + ")";
             Chapter temp = new Chapter(title, totChap);
             listOfChapters.Add(temp);
             int currPage = tabWriting.SelectedIndex;
